@@ -231,7 +231,7 @@ namespace BridaRio
             lblStatusHost.ForeColor = autenticado && statusServerTransfer && callbackServerTransfer.Conectado ? Color.SeaGreen : Color.Red;
         }
 
-        /// <summary>Every second: status labels, the progress panel's texts; every 5 s without packets a ping of the transfer server off the UI thread.</summary>
+        /// <summary>Every second: status labels, the progress panel's texts; every 5 s, idle and out of transfers, a ping of the transfer server off the UI thread.</summary>
         private async void timerGeral_Tick(object sender, EventArgs e)
         {
             countReceivePulsoTransferServer++;
@@ -249,9 +249,9 @@ namespace BridaRio
                 }
             }
             AtualizarStatus();
-            // Packets of a download zero the pulse counter: while they come, the server is there, and a
-            // ping would only wait behind them.
-            if (++countTimerGeral % 5 != 0 || checandoServidor || !statusServerTransfer || countReceivePulsoTransferServer < 5 || transferenciaUploadIniciada) return;
+            // No ping during a transfer: its answer would wait behind the download's packets (a whole file
+            // goes at once) or the upload's calls, and take the channel for lost.
+            if (++countTimerGeral % 5 != 0 || checandoServidor || !statusServerTransfer || countReceivePulsoTransferServer < 5 || transferenciaUploadIniciada || rbDownload.Checked) return;
             checandoServidor = true;
             try
             {

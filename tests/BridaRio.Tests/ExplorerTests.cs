@@ -24,6 +24,7 @@ namespace BridaRio.Tests
 
         public ExplorerFixture()
         {
+            using IDisposable contexto = StandIn.ContextoDosForms();
             Local = Path.Combine(StandIn.Pasta, "local");
             Directory.CreateDirectory(Path.Combine(Local, "projeto", "vazia"));
             Directory.CreateDirectory(Path.Combine(Local, "projeto", "sub"));
@@ -117,6 +118,7 @@ namespace BridaRio.Tests
         [Fact]
         public void E1_senha_errada_recusada_e_certa_lista_a_pasta_do_dispositivo()
         {
+            using IDisposable contexto = StandIn.ContextoDosForms();
             Assert.Equal("1", StandIn.Campo<Label>(f.Principal, "lblNumeroExplorerRemoto").Text);
             using (FrmExplorerVirtual form = new FrmExplorerVirtual(new CadUsuario { id = 101, idcliente = 1, descricao = "Financeiro - Caixa 1", nome = "PC-FINANCEIRO" }, null))
             {
@@ -142,6 +144,7 @@ namespace BridaRio.Tests
         [Fact]
         public void E2_entra_na_pasta_sobe_e_ordena()
         {
+            using IDisposable contexto = StandIn.ContextoDosForms();
             DataGridView grid = StandIn.Campo<DataGridView>(f.Explorer, "gridExplorerRemotoItens");
             MethodInfo duplo = typeof(FrmExplorerVirtual).GetMethod("gridExplorerRemotoItens_CellMouseDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
             f.Selecionar("Documentos");
@@ -171,6 +174,7 @@ namespace BridaRio.Tests
         [Fact]
         public void E3_arvore_local_nova_pasta_e_renomear()
         {
+            using IDisposable contexto = StandIn.ContextoDosForms();
             TreeNode destino = f.SelecionarLocal(Path.Combine(f.Local, "destino"));
             Assert.Equal(destino.Tag, StandIn.Campo<Label>(f.Explorer, "txbEnderecoLocal").Text);
             StandIn.Campo<ToolStripMenuItem>(f.Explorer, "NovaPastaLocalMenuItem").PerformClick();
@@ -187,6 +191,7 @@ namespace BridaRio.Tests
         [Fact]
         public void E4_envia_pasta_com_arquivos_e_subpasta_vazia()
         {
+            using IDisposable contexto = StandIn.ContextoDosForms();
             f.SelecionarLocal(Path.Combine(f.Local, "projeto"));
             StandIn.Campo<ToolStripMenuItem>(f.Explorer, "CopiarLocalMenuItem").PerformClick();
             Button colar = StandIn.Campo<Button>(f.Explorer, "btnColarRemoto");
@@ -205,6 +210,7 @@ namespace BridaRio.Tests
         [Fact]
         public void E5_baixa_arquivo_de_varios_mb_identico()
         {
+            using IDisposable contexto = StandIn.ContextoDosForms();
             f.SelecionarLocal(Path.Combine(f.Local, "destino"));
             f.Selecionar("relatorio.bin");
             StandIn.Clicar(StandIn.Campo<Button>(f.Explorer, "btnCopiarRemoto"));
@@ -223,6 +229,7 @@ namespace BridaRio.Tests
         [Fact]
         public void E6_cria_renomeia_e_exclui_no_dispositivo()
         {
+            using IDisposable contexto = StandIn.ContextoDosForms();
             DataGridView grid = StandIn.Campo<DataGridView>(f.Explorer, "gridExplorerRemotoItens");
             StandIn.Clicar(StandIn.Campo<Button>(f.Explorer, "btnNovaPastaRemoto"));
             Assert.True(StandIn.Esperar(() => grid.IsCurrentCellInEditMode, 10000));
@@ -251,6 +258,7 @@ namespace BridaRio.Tests
         [Fact]
         public void E7_lixeira_restaura_e_esvazia()
         {
+            using IDisposable contexto = StandIn.ContextoDosForms();
             File.WriteAllText(Path.Combine(f.Disco, "Documentos", "apagar.txt"), "x");
             File.WriteAllText(Path.Combine(f.Disco, "velho.txt"), "v");
             StandIn.Clicar(StandIn.Campo<Label>(f.Explorer, "lbListaUserRefreshItens"));
@@ -285,6 +293,7 @@ namespace BridaRio.Tests
         [Fact]
         public void E8_cancelar_para_o_download()
         {
+            using IDisposable contexto = StandIn.ContextoDosForms();
             string pasta = Path.Combine(f.Disco, "lote");
             Directory.CreateDirectory(pasta);
             for (int i = 0; i < 6; i++) File.WriteAllBytes(Path.Combine(pasta, "parte" + i + ".bin"), ExplorerFixture.Bytes(200000, i));

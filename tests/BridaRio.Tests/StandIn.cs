@@ -75,6 +75,24 @@ namespace BridaRio.Tests
             return condicao();
         }
 
+        /// <summary>
+        /// Until disposed, this thread has the forms' SynchronizationContext, as under Application.Run, so an
+        /// await in a form's handler goes on on this thread (pumped by Esperar) and not on a pool thread.
+        /// </summary>
+        public static IDisposable ContextoDosForms()
+        {
+            SynchronizationContext anterior = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            return new Restaurar(() => SynchronizationContext.SetSynchronizationContext(anterior));
+        }
+
+        private sealed class Restaurar : IDisposable
+        {
+            private readonly Action acao;
+            public Restaurar(Action acao) { this.acao = acao; }
+            public void Dispose() { acao(); }
+        }
+
         /// <summary>A designer field of a form (control or component), by its name.</summary>
         public static T Campo<T>(object form, string nome)
         {
