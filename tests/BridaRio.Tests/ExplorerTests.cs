@@ -83,20 +83,6 @@ namespace BridaRio.Tests
             using (SHA256 sha = SHA256.Create()) return Convert.ToBase64String(sha.ComputeHash(File.ReadAllBytes(path)));
         }
 
-        /// <summary>Answers the next message box with this button.</summary>
-        public static void Responder(DialogResult resposta)
-        {
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                Form caixa = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
-                if (caixa == null) return;
-                timer.Dispose();
-                caixa.DialogResult = resposta;
-            };
-            timer.Start();
-        }
-
         public void Dispose()
         {
             Explorer.Close();
@@ -283,7 +269,7 @@ namespace BridaRio.Tests
             Assert.True(StandIn.Esperar(() => !f.Nomes().Contains("velho.txt"), 10000));
             StandIn.Clicar(StandIn.Campo<Button>(f.Explorer, "btnMinhaLixeiraRemota"));
             Assert.True(StandIn.Esperar(() => lixeira.Rows.Count > 0, 10000));
-            ExplorerFixture.Responder(DialogResult.Yes);
+            StandIn.Responder(DialogResult.Yes);
             StandIn.Clicar(StandIn.Campo<Button>(f.Explorer, "btnEsvaziarLixeiraRemoto"));
             Assert.True(StandIn.Esperar(() => lixeira.Rows.Count == 0, 10000));
             Assert.Empty(Directory.GetFileSystemEntries(f.Disco + ".lixeira"));

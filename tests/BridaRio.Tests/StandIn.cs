@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
@@ -91,6 +92,20 @@ namespace BridaRio.Tests
             private readonly Action acao;
             public Restaurar(Action acao) { this.acao = acao; }
             public void Dispose() { acao(); }
+        }
+
+        /// <summary>Answers the next message box with this button, as the user would.</summary>
+        public static void Responder(DialogResult resposta)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                Form caixa = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
+                if (caixa == null) return;
+                timer.Dispose();
+                caixa.DialogResult = resposta;
+            };
+            timer.Start();
         }
 
         /// <summary>A designer field of a form (control or component), by its name.</summary>

@@ -102,20 +102,6 @@ namespace BridaRio.Tests
             typeof(Control).GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(controle, new object[] { args });
         }
 
-        /// <summary>Answers "Yes" to the next MessageBox, as the user would.</summary>
-        private static void ResponderSim()
-        {
-            Timer timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                Form caixa = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (caixa == null) return;
-                timer.Stop();
-                caixa.DialogResult = DialogResult.Yes;
-            };
-            timer.Start();
-        }
-
         [Fact]
         public void V1_senha_errada_e_recusada_a_certa_mostra_a_tela_e_confiar_dispensa_a_senha()
         {
@@ -230,7 +216,7 @@ namespace BridaRio.Tests
                 Fechar(Application.OpenForms.OfType<FrmViewScreen>().First());
 
                 Label off = StandIn.Campo<Label>(form, "lblQtdaOffDispositivos");
-                ResponderSim();
+                StandIn.Responder(DialogResult.Yes);
                 StandIn.Clicar(StandIn.Campo<Button>(form, "btnTabRemotoReiniciarPc"));
                 Assert.True(StandIn.Esperar(() => off.Text.EndsWith("Off 3"), 10000));
                 Assert.Contains("reiniciando", StandIn.Campo<Label>(form, "lblMsgGeral").Text);
