@@ -1,3 +1,4 @@
+// STAND-IN, not the product's server (see Program.cs).
 using MiviTroServices;
 using System;
 using System.Drawing;
