@@ -20,21 +20,24 @@ namespace BridaRio
         private int linhaImpressao;
         private bool saindo;
 
-        /// <summary>A device announced refused passwords ("falhaLogon"): its logon-failure tab is shown.</summary>
+        /// <summary>A device announced refused passwords ("falhaLogon"): it is selected and its logon-failure tab is shown.</summary>
         private void MostrarFalhasLogon(int iddispositivo)
         {
-            dispositivoFalhaLogon = listaDispositivos.FirstOrDefault(d => d.id == iddispositivo) ?? dispositivoFalhaLogon;
+            foreach (DataGridViewRow row in gridUsuarios.Rows)
+            {
+                if (((CadUsuario)row.DataBoundItem).id == iddispositivo) gridUsuarios.CurrentCell = row.Cells[colDescricao.Index];
+            }
             tabControlPrincipal.SelectedTab = tabLogonFalhaHost;
             lblTitleTabSelect.Text = "Falhas de Logon";
             CarregarFalhasLogon();
         }
 
-        /// <summary>Lists the failures of the device within numTabLogonFalhaHoras, at most numTabLogonFalhaRegistros, with count and level.</summary>
+        /// <summary>Lists the failures of the selected device within numTabLogonFalhaHoras, at most numTabLogonFalhaRegistros, with count and level.</summary>
         private void CarregarFalhasLogon()
         {
             try
             {
-                CadUsuario d = dispositivoFalhaLogon = dispositivoFalhaLogon ?? cadUsuarioSelectGridSelect;
+                CadUsuario d = dispositivoFalhaLogon = cadUsuarioSelectGridSelect;
                 if (d == null)
                 {
                     lblFalhaLogonMsgGeral.Text = "Selecione um dispositivo.";

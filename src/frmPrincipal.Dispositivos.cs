@@ -148,10 +148,11 @@ namespace BridaRio
             return null;
         }
 
-        /// <summary>Shows, in one list on the open tab, what the selected device reports for that page.</summary>
+        /// <summary>Shows, in one list on the open tab, what the selected device reports for that page (the logon-failure tab: its failures).</summary>
         private void MostrarPagina()
         {
             TabPage tab = tabControlPrincipal.SelectedTab;
+            if (tab == tabLogonFalhaHost) CarregarFalhasLogon();
             string pagina = PaginaDados(tab);
             if (pagina == null) return;
             try

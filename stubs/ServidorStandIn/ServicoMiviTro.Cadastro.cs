@@ -33,12 +33,12 @@ namespace ServidorStandIn
         /// </summary>
         private static void AvisarFalhasLogon()
         {
-            try
+            ServicoMiviTro[] todas;
+            lock (sessoes) todas = sessoes.ToArray();
+            DateTime agora = DateTime.Now;
+            foreach (ServicoMiviTro sessao in todas)
             {
-                ServicoMiviTro[] todas;
-                lock (sessoes) todas = sessoes.ToArray();
-                DateTime agora = DateTime.Now;
-                foreach (ServicoMiviTro sessao in todas)
+                try
                 {
                     foreach (Dispositivo d in Estado.banco.dispositivos.Where(d => d.Online && d.idcliente == sessao.consultor?.idcliente))
                     {
@@ -47,10 +47,12 @@ namespace ServidorStandIn
                     }
                     sessao.falhasAvisadasAte = agora;
                 }
-            }
-            catch (Exception ex)
-            {
-                Console.WriteLine("AvisarFalhasLogon erro: " + ex.Message);
+                catch (Exception ex)
+                {
+                    // A closed session is dropped, as Notificar does, so the next ones are still told.
+                    Console.WriteLine("AvisarFalhasLogon erro: " + ex.Message);
+                    lock (sessoes) sessoes.Remove(sessao);
+                }
             }
         }
 

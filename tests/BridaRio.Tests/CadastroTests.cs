@@ -52,15 +52,31 @@ namespace BridaRio.Tests
 
         private static T C<T>(frmPrincipal form, string nome) => StandIn.Campo<T>(form, nome);
 
+        private static void Selecionar(frmPrincipal form, int id)
+        {
+            DataGridView grid = C<DataGridView>(form, "gridUsuarios");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((CadUsuario)r.DataBoundItem).id == id).Cells[C<DataGridViewColumn>(form, "colDescricao").Index];
+        }
+
         [Fact]
         public void P8_o_alerta_do_dispositivo_lista_as_falhas_imprime_e_volta()
         {
+            // A program ended with Arquivo > Sair before: the stand-in drops its closed session and still announces to the next.
+            using (frmPrincipal anterior = Abrir())
+            {
+                Assert.True(StandIn.Esperar(() => C<TabControl>(anterior, "tabControlPrincipal").SelectedTab == C<TabPage>(anterior, "tabLogonFalhaHost"), 15000));
+                C<ToolStripMenuItem>(anterior, "ItemSair").PerformClick();
+            }
             using (frmPrincipal form = Abrir())
             {
                 TabControl tabs = C<TabControl>(form, "tabControlPrincipal");
                 Assert.True(StandIn.Esperar(() => tabs.SelectedTab == C<TabPage>(form, "tabLogonFalhaHost"), 15000));
+                Assert.Equal("Financeiro - Caixa 1", C<Label>(form, "lblDescricaoUserSelectGeral").Text);
                 Assert.Equal("Número de Falhas de Logon nas últimas 24 horas: 5", C<Label>(form, "lbltabLogonFalhaTitle2").Text);
                 Assert.Equal("Nível: Médio", C<Label>(form, "lbltabLogonFalhaTitle3").Text);
+                Selecionar(form, 102);
+                Assert.Equal("Número de Falhas de Logon nas últimas 24 horas: 0", C<Label>(form, "lbltabLogonFalhaTitle2").Text);
+                Selecionar(form, 101);
 
                 C<NumericUpDown>(form, "numTabLogonFalhaRegistros").Value = 2;
                 StandIn.Clicar(C<Button>(form, "btnLogAcessoLogon"));
@@ -85,6 +101,16 @@ namespace BridaRio.Tests
 
                 StandIn.Clicar(C<Button>(form, "btnTabLogonFalhaEntendi"));
                 Assert.Same(C<TabPage>(form, "tabRemoto"), tabs.SelectedTab);
+
+                // A password refused now, after the closed session's last notice, is announced too.
+                StandIn.Clicar(C<Button>(form, "btnTabRemotoAcessoRemoto"));
+                using (FrmViewScreen tela = Application.OpenForms.OfType<FrmViewScreen>().Single())
+                {
+                    StandIn.Campo<TextBox>(tela, "txbSenhaUser").Text = "errada";
+                    StandIn.Clicar(StandIn.Campo<Button>(tela, "btnConectar"));
+                    Assert.True(StandIn.Esperar(() => tabs.SelectedTab == C<TabPage>(form, "tabLogonFalhaHost"), 15000));
+                    tela.Close();
+                }
             }
         }
 
