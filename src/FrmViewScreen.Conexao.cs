@@ -159,7 +159,7 @@ namespace BridaRio
                     if (!callbackServer.Conectado)
                     {
                         callbackServer.Conectar(ConfigurationManager.AppSettings["enderecoServidorView"]);
-                        callbackServer.onViewerClient.Login(ConfigurationManager.AppSettings["loginConsultor"], ConfigurationManager.AppSettings["senhaConsultor"]);
+                        callbackServer.onViewerClient.Login(ConfigurationManager.AppSettings["loginConsultor"], UtilDiversos.ConfiguracaoPrograma().AppSettings.Settings["senhaConsultor"].Value);
                     }
                 });
                 MostrarPasso(1);

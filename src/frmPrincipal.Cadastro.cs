@@ -256,6 +256,13 @@ namespace BridaRio
                 {
                     string recusa = callbackServer.onViewerClient.SalvarMinhaConta(lista[0]);
                     if (recusa != null) return recusa;
+                    if (!string.IsNullOrEmpty(lista[0].senha))
+                    {
+                        // The next start and the viewer's channels log in with the new password.
+                        Configuration config = UtilDiversos.ConfiguracaoPrograma();
+                        config.AppSettings.Settings["senhaConsultor"].Value = lista[0].senha;
+                        config.Save();
+                    }
                     cadConsultor.nome = lista[0].nome;
                     lblNomeConsultor.Text = "Consultor: " + cadConsultor.nome;
                     return null;

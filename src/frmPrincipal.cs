@@ -63,7 +63,7 @@ namespace BridaRio
             try
             {
                 callbackServer.Conectar(ConfigurationManager.AppSettings["enderecoServidor"]);
-                cadConsultor = callbackServer.onViewerClient.Login(ConfigurationManager.AppSettings["loginConsultor"], ConfigurationManager.AppSettings["senhaConsultor"]);
+                cadConsultor = callbackServer.onViewerClient.Login(ConfigurationManager.AppSettings["loginConsultor"], UtilDiversos.ConfiguracaoPrograma().AppSettings.Settings["senhaConsultor"].Value);
                 if (cadConsultor == null)
                 {
                     callbackServer.Fechar();

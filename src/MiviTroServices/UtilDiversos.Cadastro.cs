@@ -1,11 +1,21 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 
 namespace MiviTroServices
 {
     public static partial class UtilDiversos
     {
+        /// <summary>
+        /// The program's config file, read afresh: the password saved by Minha Conta counts for the next login
+        /// (Mono's ConfigurationManager.RefreshSection does not read appSettings again).
+        /// </summary>
+        public static Configuration ConfiguracaoPrograma()
+        {
+            return ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
+        }
+
         /// <summary>The failures of the last `horas` hours before `agora`, newest first.</summary>
         public static List<CadFalhaLogon> FalhasNaJanela(IEnumerable<CadFalhaLogon> falhas, DateTime agora, int horas)
         {

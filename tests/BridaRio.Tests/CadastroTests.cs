@@ -209,8 +209,17 @@ namespace BridaRio.Tests
                 C<ToolStripMenuItem>(form, "subItemMinhaConta").PerformClick();
                 Form conta = Cadastro("Minha Conta", out grid);
                 ((BindingList<CadConsultor>)grid.DataSource)[0].nome = "Ana Ribeiro Lima";
+                ((BindingList<CadConsultor>)grid.DataSource)[0].senha = "nova456";
                 Salvar(conta);
                 Assert.Equal("Consultor: Ana Ribeiro Lima", C<Label>(form, "lblNomeConsultor").Text);
+                // The next start logs in with the password saved in Minha Conta (and it is put back the same way).
+                using (frmPrincipal proxima = Abrir())
+                {
+                    C<ToolStripMenuItem>(proxima, "subItemMinhaConta").PerformClick();
+                    conta = Cadastro("Minha Conta", out grid);
+                    ((BindingList<CadConsultor>)grid.DataSource)[0].senha = "tecnico123";
+                    Salvar(conta);
+                }
 
                 C<ToolStripMenuItem>(form, "subItemUsuario").PerformClick();
                 Form usuarios = Cadastro("Usuários", out grid);
