@@ -3,6 +3,7 @@ using MiviTroServices;
 using OneVieServices;
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -140,7 +141,15 @@ namespace BridaRio
                 string path = selectedNodeLocal?.Tag as string;
                 if (path == null) return;
                 string pasta = Directory.Exists(path) ? path : Path.GetDirectoryName(path);
-                Process.Start(new ProcessStartInfo(pasta) { UseShellExecute = true });
+                try
+                {
+                    Process.Start(new ProcessStartInfo(pasta) { UseShellExecute = true });
+                }
+                catch (Win32Exception)
+                {
+                    // Mono on Linux does not hand a folder to the desktop's file manager: xdg-open does.
+                    Process.Start("xdg-open", "\"" + pasta + "\"");
+                }
             }
             catch (Exception ex)
             {
