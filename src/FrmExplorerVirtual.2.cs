@@ -708,7 +708,7 @@ namespace BridaRio
                         DirectoryInfo parentDirectory = new DirectoryInfo(path);
 
                         // The name is always "NovaPasta"; if that folder already exists, it is
-                        // reused and another tree node for the same path is added.
+                        // reused, and so is its tree node when the tree shows it.
                         string directoryName = "NovaPasta";
 
                         string directoryPathBase = Path.Combine(parentDirectory.FullName, directoryName);
@@ -723,10 +723,14 @@ namespace BridaRio
                         }
 
 
-                        TreeNode newFolderNode = new TreeNode(directoryName);
-                        newFolderNode.Tag = directoryPath;
+                        TreeNode newFolderNode = selectedNodeLocal.Nodes.Cast<TreeNode>().FirstOrDefault(n => directoryPath.Equals(n.Tag));
+                        if (newFolderNode == null)
+                        {
+                            newFolderNode = new TreeNode(directoryName);
+                            newFolderNode.Tag = directoryPath;
 
-                        selectedNodeLocal.Nodes.Add(newFolderNode);
+                            selectedNodeLocal.Nodes.Add(newFolderNode);
+                        }
                         this.treeViewLocal.SelectedNode = newFolderNode;
 
 
@@ -767,14 +771,14 @@ namespace BridaRio
                         try
                         {
                             // Tag and the address bar change only after the move succeeds; on
-                            // failure the node keeps its old path, though the label may still show
-                            // the new text.
+                            // failure the edit is cancelled, so the node keeps its old text and path.
                             Directory.Move(oldPath, newPath);
                             e.Node.Tag = newPath;
                             this.txbEnderecoLocal.Text = newPath;
                         }
                         catch (Exception ex)
                         {
+                            e.CancelEdit = true;
                             MessageBox.Show("Ocorreu um erro ao renomear o diretório: " + ex.Message, "Erro", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
 

@@ -164,11 +164,19 @@ namespace BridaRio.Tests
             TreeNode destino = f.SelecionarLocal(Path.Combine(f.Local, "destino"));
             Assert.Equal(destino.Tag, StandIn.Campo<Label>(f.Explorer, "txbEnderecoLocal").Text);
             StandIn.Campo<ToolStripMenuItem>(f.Explorer, "NovaPastaLocalMenuItem").PerformClick();
+            destino.TreeView.SelectedNode = destino;
+            StandIn.Campo<ToolStripMenuItem>(f.Explorer, "NovaPastaLocalMenuItem").PerformClick();
             string nova = Path.Combine(f.Local, "destino", "NovaPasta");
             Assert.True(Directory.Exists(nova));
             TreeNode no = destino.Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == nova);
-            typeof(FrmExplorerVirtual).GetMethod("treeViewLocal_AfterLabelEdit", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(f.Explorer, new object[] { no.TreeView, new NodeLabelEditEventArgs(no, "Renomeada") });
+            MethodInfo renomear = typeof(FrmExplorerVirtual).GetMethod("treeViewLocal_AfterLabelEdit", BindingFlags.Instance | BindingFlags.NonPublic);
+            File.WriteAllText(Path.Combine(f.Local, "destino", "ocupado.txt"), "x");
+            NodeLabelEditEventArgs recusada = new NodeLabelEditEventArgs(no, "ocupado.txt");
+            StandIn.Responder(DialogResult.OK);
+            renomear.Invoke(f.Explorer, new object[] { no.TreeView, recusada });
+            Assert.True(recusada.CancelEdit);
+            File.Delete(Path.Combine(f.Local, "destino", "ocupado.txt"));
+            renomear.Invoke(f.Explorer, new object[] { no.TreeView, new NodeLabelEditEventArgs(no, "Renomeada") });
             Assert.True(Directory.Exists(Path.Combine(f.Local, "destino", "Renomeada")));
             Assert.False(Directory.Exists(nova));
             Directory.Delete(Path.Combine(f.Local, "destino", "Renomeada"));
