@@ -91,8 +91,8 @@ namespace BridaRio
                         // could be removed between the two checks.
                         if (drInfo.Exists)
                         {
-                            // The dropped folder itself is given the host destination path
-                            // unchanged, with zero size and zero list length.
+                            // The dropped folder itself goes to the host destination path plus
+                            // its name, with zero size and zero list length.
                             DadosArquivoTransferExplorer Dados_Arquivo_Origem_ClipBoard_Diretorio = new DadosArquivoTransferExplorer()
                             {
                                 id = 0,
@@ -107,7 +107,7 @@ namespace BridaRio
                                     byteSomaTotalArquivos = 0,
                                     pathFullArquivoOrigem = drInfo.FullName,
                                     pathFullDiretorioOrigem = drInfo.FullName,
-                                    pathFullDiretorioRelativo = pathDestinoCompletoHost,
+                                    pathFullDiretorioRelativo = Path.Combine(pathDestinoCompletoHost, drInfo.Name),
                                     tamanhoLista = 0,
                                     tipoDiretorio = true,
                                     nomeUserManager = cadUsuarioManagerLocalNome

@@ -364,7 +364,7 @@ namespace BridaRio.Tests
             List<DadosArquivoTransferExplorer> lista = (List<DadosArquivoTransferExplorer>)Chamar("CheckListaFileClipBordUnico", args);
 
             Assert.Equal(new[] { "solto.txt", "proj", "b", "x.txt" }, lista.Select(i => i.nomeItem));
-            Assert.Equal(new[] { Path.Combine("H", "solto.txt"), "H", Path.Combine("H", "proj/a/b"), Path.Combine("H", "proj/a/x.txt") }, lista.Select(i => i.dadosPrimeiroArquivo.pathFullDiretorioRelativo));
+            Assert.Equal(new[] { Path.Combine("H", "solto.txt"), Path.Combine("H", "proj"), Path.Combine("H", "proj/a/b"), Path.Combine("H", "proj/a/x.txt") }, lista.Select(i => i.dadosPrimeiroArquivo.pathFullDiretorioRelativo));
             Assert.Equal(new[] { false, true, true, false }, lista.Select(i => i.dadosPrimeiroArquivo.tipoDiretorio));
             Assert.Equal(18L, args[1]);
             Assert.Equal(new[] { 13L, 0, 0, 18L }, lista.Select(i => i.dadosPrimeiroArquivo.byteSomaTotalArquivos));
