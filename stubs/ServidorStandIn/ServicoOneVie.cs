@@ -99,7 +99,8 @@ namespace ServidorStandIn
             {
                 switch (partes[0])
                 {
-                    case "continuarTransferindoItens": EnviarProximosItens(idcliente); return;
+                    // Sent from the pool: Mono reads a session's next message only when this call returns, and a cancel must be read while a file goes.
+                    case "continuarTransferindoItens": ThreadPool.QueueUserWorkItem(_ => EnviarProximosItens(idcliente)); return;
                     case "solicitarDownload": IniciarDownload(partes[1]); break;
                     case "excluir": Excluir(partes[1]); path = partes[1]; break;
                     case "renomear": path = Renomear(partes[1], partes[2]); break;

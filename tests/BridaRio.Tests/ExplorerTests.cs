@@ -290,7 +290,7 @@ namespace BridaRio.Tests
             using IDisposable contexto = StandIn.ContextoDosForms();
             string pasta = Path.Combine(f.Disco, "lote");
             Directory.CreateDirectory(pasta);
-            for (int i = 0; i < 6; i++) File.WriteAllBytes(Path.Combine(pasta, "parte" + i + ".bin"), ExplorerFixture.Bytes(200000, i));
+            for (int i = 0; i < 6; i++) File.WriteAllBytes(Path.Combine(pasta, "parte" + i + ".bin"), ExplorerFixture.Bytes(i == 1 ? 16000000 : 200000, i));
             StandIn.Clicar(StandIn.Campo<Label>(f.Explorer, "lbListaUserRefreshItens"));
             Assert.True(StandIn.Esperar(() => f.Nomes().Contains("lote"), 10000));
             f.SelecionarLocal(Path.Combine(f.Local, "destino"));
@@ -301,9 +301,10 @@ namespace BridaRio.Tests
             Assert.True(StandIn.Esperar(() => File.Exists(Path.Combine(recebido, "parte0.bin")), 10000));
             StandIn.Clicar(StandIn.Campo<Button>(f.Explorer, "btnProgressCancelar"));
             Assert.False(StandIn.Campo<Panel>(f.Explorer, "panProgressCopy").Visible);
+            // The device sees the cancel while it is still sending the big parte1.bin, not after.
+            Assert.True(StandIn.Esperar(() => f.StandIn.Saida.ToString().Contains("download cancelado"), 2000));
             StandIn.Esperar(() => false, 3000);
             Assert.False(File.Exists(Path.Combine(recebido, "parte5.bin")));
-            Assert.Contains("download cancelado", f.StandIn.Saida.ToString());
             Directory.Delete(recebido, true);
             Directory.Delete(pasta, true);
         }
