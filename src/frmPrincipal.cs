@@ -81,17 +81,20 @@ namespace BridaRio
             }
         }
 
-        private void CarregarDispositivos()
+        /// <summary>From the timer, off the UI thread: a server gone since the last ping holds the call for the send timeout.</summary>
+        private async void CarregarDispositivos(bool foraDaTela = false)
         {
+            IMiviTroService canal = callbackServer.onViewerClient;
             try
             {
-                listaDispositivos = callbackServer.onViewerClient.ListaDispositivos(cadConsultor.id) ?? new List<CadUsuario>();
+                int id = cadConsultor.id;
+                listaDispositivos = (foraDaTela ? await Task.Run(() => canal.ListaDispositivos(id)) : canal.ListaDispositivos(id)) ?? new List<CadUsuario>();
                 MostrarDispositivos();
             }
             catch (Exception ex)
             {
                 Console.WriteLine("frmPrincipal CarregarDispositivos erro: " + ex.Message);
-                callbackServer.Fechar();
+                if (callbackServer.onViewerClient == canal) callbackServer.Fechar();
                 AtualizarStatusServidor();
             }
         }
@@ -160,7 +163,7 @@ namespace BridaRio
 
         private void timerGeral_Tick(object sender, EventArgs e)
         {
-            if (callbackServer.Conectado && cadConsultor != null) CarregarDispositivos();
+            if (callbackServer.Conectado && cadConsultor != null) CarregarDispositivos(true);
         }
 
         /// <summary>Checks both channels every second off the UI thread and reconnects when the server comes back.</summary>
@@ -170,7 +173,7 @@ namespace BridaRio
             checandoServidor = true;
             try
             {
-                bool on = await Task.Run(() => Pingar(callbackServer) && Pingar(callbackServerView));
+                bool on = (await Task.WhenAll(Task.Run(() => Pingar(callbackServer)), Task.Run(() => Pingar(callbackServerView)))).All(p => p);
                 if (on) AtualizarStatusServidor();
                 else MostrarSessao(await Task.Run(() => ConectarSessao()));
             }

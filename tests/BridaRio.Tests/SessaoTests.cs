@@ -1,4 +1,7 @@
+using System;
+using System.Diagnostics;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -9,6 +12,7 @@ namespace BridaRio.Tests
         [Fact]
         public void P1_abre_a_sessao_lista_os_dispositivos_e_segue_o_servidor()
         {
+            using (StandIn.ContextoDosForms())
             using (StandIn standIn = new StandIn())
             using (frmPrincipal form = new frmPrincipal())
             {
@@ -19,11 +23,16 @@ namespace BridaRio.Tests
                 Assert.Equal("       On 2", StandIn.Campo<Label>(form, "lblQtdaOnDispositivos").Text);
 
                 Label status = StandIn.Campo<Label>(form, "lblStatusServer");
+                Label view = StandIn.Campo<Label>(form, "lblStatusServerView");
                 Assert.Equal(Color.SeaGreen, status.ForeColor);
+                Assert.Equal(Color.SeaGreen, view.ForeColor);
                 standIn.Parar();
-                Assert.True(StandIn.Esperar(() => status.ForeColor == Color.Red, 10000));
+                // The list's timer right after the loss must not hold the window for the channel's send timeout.
+                Stopwatch sw = Stopwatch.StartNew();
+                typeof(frmPrincipal).GetMethod("timerGeral_Tick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+                Assert.True(StandIn.Esperar(() => status.ForeColor == Color.Red && view.ForeColor == Color.Red, 8000) && sw.ElapsedMilliseconds < 8000);
                 standIn.Iniciar();
-                Assert.True(StandIn.Esperar(() => status.ForeColor == Color.SeaGreen, 15000));
+                Assert.True(StandIn.Esperar(() => status.ForeColor == Color.SeaGreen && view.ForeColor == Color.SeaGreen, 15000));
             }
         }
     }
