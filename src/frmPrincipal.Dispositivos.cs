@@ -497,6 +497,17 @@ namespace BridaRio
             }
         }
 
+        /// <summary>
+        /// Mono's DataGridView handles the keys after KeyDown whatever the handler says, and Ctrl+Home/End on
+        /// a grid without rows throws: such keys are kept from the empty device list here, before it.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            Keys tecla = keyData & Keys.KeyCode;
+            if (msg.HWnd == gridUsuarios.Handle && gridUsuarios.Rows.Count == 0 && (tecla == Keys.Home || tecla == Keys.End)) return true;
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         private void gridUsuarios_KeyPress(object sender, KeyPressEventArgs e)
         {
             // A letter jumps to the next device whose description starts with it.

@@ -3,6 +3,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
@@ -97,6 +98,21 @@ namespace BridaRio.Tests
             StandIn.Clicar(j.Campo<Label>("lblClearTextLocalizar"));
             Assert.Equal("", busca.Text);
             Assert.Equal(4, j.Linhas().Length);
+        }
+
+        [Fact]
+        public void P2_Ctrl_Home_e_End_na_lista_vazia_nao_derrubam_o_programa()
+        {
+            j.Campo<TextBox>("txbLocalizar").Text = "zzz";
+            BindingFlags protegido = BindingFlags.Instance | BindingFlags.NonPublic;
+            foreach (Keys tecla in new[] { Keys.Control | Keys.Home, Keys.Control | Keys.End })
+            {
+                // As Mono delivers a key to the focused grid: the form's ProcessCmdKey, then the grid's OnKeyDown.
+                object[] args = { Message.Create(j.Grid.Handle, 0x100, (IntPtr)(tecla & Keys.KeyCode), IntPtr.Zero), tecla };
+                if (!(bool)typeof(frmPrincipal).GetMethod("ProcessCmdKey", protegido).Invoke(j.Form, args))
+                    typeof(DataGridView).GetMethod("OnKeyDown", protegido).Invoke(j.Grid, new object[] { new KeyEventArgs(tecla) });
+            }
+            Assert.Empty(j.Linhas());
         }
 
         [Fact]
