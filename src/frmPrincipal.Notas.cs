@@ -214,7 +214,10 @@ namespace BridaRio
 
         private void btnAnotacaoDate_Click(object sender, EventArgs e)
         {
-            InserirNoCursor(DateTime.Now.ToString(CadAnotacao.FormatoData, CultureInfo.InvariantCulture) + " ");
+            // Apart from a word before the caret, or the reminder rule does not read it as a date.
+            TextBoxBase caixa = tabControlNotas.SelectedTab?.Controls.OfType<TextBoxBase>().FirstOrDefault();
+            bool colada = caixa != null && caixa.SelectionStart > 0 && !char.IsWhiteSpace(caixa.Text[caixa.SelectionStart - 1]);
+            InserirNoCursor((colada ? " " : "") + DateTime.Now.ToString(CadAnotacao.FormatoData, CultureInfo.InvariantCulture) + " ");
         }
 
         private void timerSalvarAnotacao_Tick(object sender, EventArgs e)

@@ -121,6 +121,22 @@ namespace BridaRio.Tests
         }
 
         [Fact]
+        public void P7_a_data_do_botao_depois_de_uma_palavra_e_a_data_do_lembrete()
+        {
+            using (frmPrincipal form = Abrir())
+            {
+                Anotar(form, "Servidor de Arquivos", true);
+                TextBoxBase caixa = C<TextBoxBase>(form, "txbTabNotasLembrete");
+                caixa.Text = "Verificar backup";
+                caixa.SelectionStart = caixa.TextLength;
+                DateTime antes = DateTime.Now.AddMinutes(-1);
+                StandIn.Clicar(C<Button>(form, "btnAnotacaoDate"));
+                DateTime? data = new CadAnotacao { lembrete = caixa.Text }.dataLembrete;
+                Assert.True(data > antes && data <= DateTime.Now, caixa.Text);
+            }
+        }
+
+        [Fact]
         public void P7_o_lembrete_vencido_e_avisado_uma_vez()
         {
             using (frmPrincipal form = Abrir())
