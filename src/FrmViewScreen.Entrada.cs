@@ -57,6 +57,12 @@ namespace BridaRio
             return remotoAtivo && !((ActiveControl is TextBox || ActiveControl is ComboBox) && ActiveControl.Visible);
         }
 
+        /// <summary>Enter and Tab are dialog keys of the focused control (under Mono a focused button takes Enter as its click): while keys go to the device, KeyDown gets them.</summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            return !TeclaParaDispositivo() && base.ProcessDialogKey(keyData);
+        }
+
         private void frmViewScreen_KeyDown(object sender, KeyEventArgs e)
         {
             if (!TeclaParaDispositivo()) return;

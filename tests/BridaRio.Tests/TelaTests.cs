@@ -102,6 +102,15 @@ namespace BridaRio.Tests
             typeof(Control).GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(controle, new object[] { args });
         }
 
+        /// <summary>A key as the message loop delivers it: to the focused control, through its pre-processing (dialog keys), then to its window.</summary>
+        private static void Tecla(Form form, int mensagem, Keys tecla)
+        {
+            Control foco = form.ActiveControl ?? form;
+            Message m = Message.Create(foco.Handle, mensagem, (IntPtr)tecla, IntPtr.Zero);
+            if (foco.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(foco, new object[] { m });
+        }
+
         [Fact]
         public void V1_senha_errada_e_recusada_a_certa_mostra_a_tela_e_confiar_dispensa_a_senha()
         {
@@ -157,14 +166,19 @@ namespace BridaRio.Tests
             FrmViewScreen tela = AbrirConectada(101, "cx1-2026");
             PictureBox pb = StandIn.Campo<PictureBox>(tela, "pictureBoxScreen");
             Evento(pb, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, pb.Width / 2, pb.Height / 2, 0));
-            Point remoto = (Point)Chamar(tela, "PontoRemoto", new Point(pb.Width / 2, pb.Height / 2));
+            Evento(pb, "OnClick", EventArgs.Empty);
+            // Monitor 1 of the device is 1280 x 800 at (0, 0), shown in the whole picture box.
+            Point remoto = new Point(pb.Width / 2 * 1280 / pb.Width, pb.Height / 2 * 800 / pb.Height);
             Assert.True(StandIn.Esperar(() => Saida.Contains("clique Left em " + remoto.X + ", " + remoto.Y), 5000));
             // The device marks the click with an orange circle of radius 12 in its next frames.
             Assert.True(StandIn.Esperar(() => ((Bitmap)pb.Image).GetPixel(remoto.X + 12, remoto.Y).ToArgb() == Color.Orange.ToArgb(), 10000));
 
-            Evento(tela, "OnKeyDown", new KeyEventArgs(Keys.K));
-            Evento(tela, "OnKeyUp", new KeyEventArgs(Keys.K));
-            Assert.True(StandIn.Esperar(() => Saida.Contains("tecla down K"), 5000));
+            foreach (Keys k in new[] { Keys.K, Keys.Enter, Keys.Tab })
+            {
+                Tecla(tela, 0x100, k);
+                Tecla(tela, 0x101, k);
+                Assert.True(StandIn.Esperar(() => Saida.Contains("tecla$down$" + (int)k) && Saida.Contains("tecla$up$" + (int)k), 5000));
+            }
             Evento(StandIn.Campo<Label>(tela, "btnCtrlAltDel"), "OnClick", EventArgs.Empty);
             StandIn.Campo<CheckBox>(tela, "chePanelTopBlockKeyMouse").Checked = true;
             Assert.True(StandIn.Esperar(() => Saida.Contains("Ctrl+Alt+Del") && Saida.Contains("teclado e mouse do usuário bloqueados"), 5000));
