@@ -88,8 +88,17 @@ namespace BridaRio
         {
             try
             {
-                // Mono reports an image for any clipboard another program holds: only a real one counts.
-                Image img = Clipboard.ContainsImage() ? Clipboard.GetImage() : null;
+                // Mono reports an image for any clipboard another program holds, and reading it can throw
+                // on what that program put there: only a real one counts, and a failed read leaves the text.
+                Image img = null;
+                try
+                {
+                    img = Clipboard.ContainsImage() ? Clipboard.GetImage() : null;
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("ViewScreen EnviarAreaTransferencia imagem erro: " + e.Message);
+                }
                 bool imagem = img != null;
                 byte[] bytes;
                 string hash;
