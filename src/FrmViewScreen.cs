@@ -608,6 +608,23 @@ namespace BridaRio
             {
                 try
                 {
+                    // The pointer over the picture becomes the device's cursor. Mono makes a cursor only
+                    // from a cursor file: the image saved as an icon, its type made a cursor (2), the
+                    // hotspot in its entry, and its transparent pixels set in the AND mask that ends it.
+                    using (Bitmap bmp = new Bitmap(new MemoryStream(imgByte)))
+                    using (MemoryStream cur = new MemoryStream())
+                    {
+                        Icon.FromHandle(bmp.GetHicon()).Save(cur);
+                        byte[] b = cur.ToArray();
+                        b[2] = 2;
+                        b[10] = (byte)xHotSpot;
+                        b[12] = (byte)yHotSpot;
+                        int linha = (bmp.Width + 31) / 32 * 4;
+                        for (int y = 0; y < bmp.Height; y++)
+                            for (int x = 0; x < bmp.Width; x++)
+                                if (bmp.GetPixel(x, y).A == 0) b[b.Length - linha * (y + 1) + x / 8] |= (byte)(0x80 >> (x % 8));
+                        pictureBoxScreen.BeginInvoke(new MethodInvoker(() => pictureBoxScreen.Cursor = new System.Windows.Forms.Cursor(new MemoryStream(b))));
+                    }
                 }
                 catch (Exception e)
                 {

@@ -155,14 +155,25 @@ namespace ServidorStandIn
                         foreach (string evento in eventos) g.DrawString(evento, pequena, Brushes.Gainsboro, r.X + 32, y += 24);
                     }
                     foreach (Point c in cliques) g.DrawEllipse(Pens.Orange, c.X - 12, c.Y - 12, 24, 24);
-                    if (mostrarMouse)
-                    {
-                        Point[] seta = { mouse, new Point(mouse.X, mouse.Y + 22), new Point(mouse.X + 6, mouse.Y + 16), new Point(mouse.X + 15, mouse.Y + 16) };
-                        g.FillPolygon(Brushes.White, seta);
-                        g.DrawPolygon(Pens.Black, seta);
-                    }
+                    if (mostrarMouse) DesenharCursor(g, mouse);
                 }
             }
+            return bmp;
+        }
+
+        /// <summary>The device's mouse pointer, an arrow with its tip (the hotspot) at the given point.</summary>
+        private static void DesenharCursor(Graphics g, Point ponta)
+        {
+            Point[] seta = { ponta, new Point(ponta.X, ponta.Y + 22), new Point(ponta.X + 6, ponta.Y + 16), new Point(ponta.X + 15, ponta.Y + 16) };
+            g.FillPolygon(Brushes.White, seta);
+            g.DrawPolygon(Pens.Black, seta);
+        }
+
+        /// <summary>The cursor the device shows, as the image it sends to the viewer: 32 x 32, transparent, hotspot at (0, 0).</summary>
+        public static Bitmap ImagemCursor()
+        {
+            Bitmap bmp = new Bitmap(32, 32, PixelFormat.Format32bppArgb);
+            using (Graphics g = Graphics.FromImage(bmp)) DesenharCursor(g, Point.Empty);
             return bmp;
         }
     }

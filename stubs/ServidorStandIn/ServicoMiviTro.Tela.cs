@@ -116,7 +116,8 @@ namespace ServidorStandIn
             transmissao.cinza = bool.Parse(partes[3]);
             transmissao.sincronismo = partes[4];
             bool cursor = bool.Parse(partes[5]);
-            if (cursor && !agente.mostrarMouse) callback.ReceiveCursorImg(d.id, TransmissaoTela.Png(new Bitmap(16, 16)), 0, 0);
+            if (cursor)
+                using (Bitmap seta = AgenteTela.ImagemCursor()) callback.ReceiveCursorImg(d.id, TransmissaoTela.Png(seta), 0, 0);
             agente.mostrarMouse = cursor;
             agente.opcoes = (transmissao.monitor == 99 ? "todos os monitores" : "monitor " + (transmissao.monitor + 1)) + ", " + transmissao.resolucao + " %"
                 + (transmissao.cinza ? ", cinza" : ", cores") + ", sincronismo " + transmissao.sincronismo + (cursor ? ", cursor visível" : ", sem cursor");

@@ -138,6 +138,8 @@ namespace BridaRio.Tests
         {
             FrmViewScreen tela = AbrirConectada(102, "rec-2026");
             PictureBox pb = StandIn.Campo<PictureBox>(tela, "pictureBoxScreen");
+            // The device's cursor image becomes the pointer over the picture.
+            Assert.True(StandIn.Esperar(() => pb.Cursor != pb.Parent.Cursor, 5000));
             StandIn.Clicar(StandIn.Campo<Button>(tela, "btnMonitor2"));
             Assert.True(Conectada(tela, 1024));
             Assert.True(StandIn.Esperar(() => Math.Abs(pb.Width * 768 - pb.Height * 1024) <= 1024, 5000));
