@@ -525,6 +525,8 @@ namespace BridaRio
                                 gr = Graphics.FromImage(pictureBoxScreen.Image);
                             }
                         }));
+                        // Only a frame now on display turns the light green; a failed one leaves the catch's Red.
+                        btnStatusReceive.BeginInvoke(new MethodInvoker(() => btnStatusReceive.BackColor = Color.LimeGreen));
 
                         try
                         {
@@ -586,9 +588,6 @@ namespace BridaRio
                 }
                 finally
                 {
-                    // This finally block runs after the catch, so LimeGreen replaces the Red set
-                    // on error as soon as both queued calls run.
-                    btnStatusReceive.BeginInvoke(new MethodInvoker(() => btnStatusReceive.BackColor = Color.LimeGreen));
                     Console.WriteLine("ViewScreem Paint ReceiveScreen SYNC NORMAL SEM CROP --- : " + dataSocketTela.crop + " len:" + dataSocketTela.ImageByte.Length + " boundScreenWidth: "+ cadUsuarioSelectGridSelect.dados?.boundScreenWidth);
                 }
             }

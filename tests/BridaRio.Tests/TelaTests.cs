@@ -314,13 +314,13 @@ namespace BridaRio.Tests
             }
         }
 
-        private static ClassResolucao Quadro(int largura, int altura, Color cor, bool crop, int x, int y)
+        private static ClassResolucao Quadro(int largura, int altura, Color cor, bool crop, int x, int y, ImageFormat formato = null)
         {
             using (Bitmap bmp = new Bitmap(largura, altura))
             using (MemoryStream ms = new MemoryStream())
             {
                 using (Graphics g = Graphics.FromImage(bmp)) g.Clear(cor);
-                bmp.Save(ms, ImageFormat.Png);
+                bmp.Save(ms, formato ?? ImageFormat.Png);
                 return new ClassResolucao { ImageByte = ms.ToArray(), crop = crop, cropX = x, cropY = y, boundScreenWidth = 1280, boundScreenHeight = 800 };
             }
         }
@@ -345,6 +345,13 @@ namespace BridaRio.Tests
 
                 Chamar(tela, "ReceiveScreen", Quadro(200, 150, Color.Lime, false, 0, 0), 101);
                 Assert.True(StandIn.Esperar(() => pixel(55, 45).ToArgb() == Color.Lime.ToArgb(), 5000));
+                Button luz = StandIn.Campo<Button>(tela, "btnStatusReceive");
+                Assert.True(StandIn.Esperar(() => luz.BackColor == Color.LimeGreen, 5000));
+
+                // A full frame that fails (an indexed GIF takes no Graphics) shows red.
+                Chamar(tela, "ReceiveScreen", Quadro(200, 150, Color.Red, false, 0, 0, ImageFormat.Gif), 101);
+                StandIn.Esperar(() => false, 1000);
+                Assert.Equal(Color.Red, luz.BackColor);
                 tela.Close();
             }
         }
