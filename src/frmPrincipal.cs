@@ -16,6 +16,7 @@ namespace BridaRio
         private CadConsultor cadConsultor;
         private List<CadUsuario> listaDispositivos = new List<CadUsuario>();
         private bool checandoServidor;
+        private int pedidosLista;
         private bool loginRecusado;
         private string textoSelecionarBotao;
 
@@ -81,14 +82,20 @@ namespace BridaRio
             }
         }
 
-        /// <summary>From the timer, off the UI thread: a server gone since the last ping holds the call for the send timeout.</summary>
+        /// <summary>
+        /// From the timer, off the UI thread: a server gone since the last ping holds the call for the send timeout.
+        /// An answer that comes after a list asked later (a device's state changed meanwhile) is dropped.
+        /// </summary>
         private async void CarregarDispositivos(bool foraDaTela = false)
         {
             IMiviTroService canal = callbackServer.onViewerClient;
             try
             {
                 int id = cadConsultor.id;
-                listaDispositivos = (foraDaTela ? await Task.Run(() => canal.ListaDispositivos(id)) : canal.ListaDispositivos(id)) ?? new List<CadUsuario>();
+                int pedido = ++pedidosLista;
+                List<CadUsuario> lista = (foraDaTela ? await Task.Run(() => canal.ListaDispositivos(id)) : canal.ListaDispositivos(id)) ?? new List<CadUsuario>();
+                if (pedido != pedidosLista) return;
+                listaDispositivos = lista;
                 MostrarDispositivos();
             }
             catch (Exception ex)

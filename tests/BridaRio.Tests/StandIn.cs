@@ -63,17 +63,20 @@ namespace BridaRio.Tests
             catch { return false; }
         }
 
-        /// <summary>Pumps the form's messages until the condition holds; false on timeout.</summary>
+        /// <summary>Pumps the form's messages, under the forms' SynchronizationContext as Application.Run does, until the condition holds; false on timeout.</summary>
         public static bool Esperar(Func<bool> condicao, int ms)
         {
-            Stopwatch sw = Stopwatch.StartNew();
-            while (sw.ElapsedMilliseconds < ms)
+            using (ContextoDosForms())
             {
-                if (condicao()) return true;
-                Application.DoEvents();
-                Thread.Sleep(20);
+                Stopwatch sw = Stopwatch.StartNew();
+                while (sw.ElapsedMilliseconds < ms)
+                {
+                    if (condicao()) return true;
+                    Application.DoEvents();
+                    Thread.Sleep(20);
+                }
+                return condicao();
             }
-            return condicao();
         }
 
         /// <summary>
