@@ -3,8 +3,6 @@ using MiviTroServices;
 using OneVieServices;
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -141,15 +139,7 @@ namespace BridaRio
                 string path = selectedNodeLocal?.Tag as string;
                 if (path == null) return;
                 string pasta = Directory.Exists(path) ? path : Path.GetDirectoryName(path);
-                try
-                {
-                    Process.Start(new ProcessStartInfo(pasta) { UseShellExecute = true });
-                }
-                catch (Win32Exception)
-                {
-                    // Mono on Linux does not hand a folder to the desktop's file manager: xdg-open does.
-                    Process.Start("xdg-open", "\"" + pasta + "\"");
-                }
+                UtilDiversos.AbrirNoSistema(pasta);
             }
             catch (Exception ex)
             {

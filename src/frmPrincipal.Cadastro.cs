@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Configuration;
-using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
@@ -23,10 +22,7 @@ namespace BridaRio
         /// <summary>A device announced refused passwords ("falhaLogon"): it is selected and its logon-failure tab is shown.</summary>
         private void MostrarFalhasLogon(int iddispositivo)
         {
-            foreach (DataGridViewRow row in gridUsuarios.Rows)
-            {
-                if (((CadUsuario)row.DataBoundItem).id == iddispositivo) gridUsuarios.CurrentCell = row.Cells[colDescricao.Index];
-            }
+            SelecionarDispositivo(iddispositivo);
             tabControlPrincipal.SelectedTab = tabLogonFalhaHost;
             lblTitleTabSelect.Text = "Falhas de Logon";
             CarregarFalhasLogon();
@@ -174,15 +170,7 @@ namespace BridaRio
             string site = ConfigurationManager.AppSettings["siteMiviTro"];
             try
             {
-                try
-                {
-                    Process.Start(site);
-                }
-                catch (Win32Exception)
-                {
-                    // Mono on Linux does not hand an address to the desktop's browser: xdg-open does.
-                    Process.Start("xdg-open", site);
-                }
+                UtilDiversos.AbrirNoSistema(site);
                 lblMsgGeral.Text = "Site aberto: " + site;
             }
             catch (Exception ex)

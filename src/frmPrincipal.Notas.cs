@@ -214,10 +214,7 @@ namespace BridaRio
 
         private void btnAnotacaoDate_Click(object sender, EventArgs e)
         {
-            // Apart from a word before the caret, or the reminder rule does not read it as a date.
-            TextBoxBase caixa = tabControlNotas.SelectedTab?.Controls.OfType<TextBoxBase>().FirstOrDefault();
-            bool colada = caixa != null && caixa.SelectionStart > 0 && !char.IsWhiteSpace(caixa.Text[caixa.SelectionStart - 1]);
-            InserirNoCursor((colada ? " " : "") + DateTime.Now.ToString(CadAnotacao.FormatoData, CultureInfo.InvariantCulture) + " ");
+            InserirNoCursor(DateTime.Now.ToString(CadAnotacao.FormatoData, CultureInfo.InvariantCulture) + " ", true);
         }
 
         private void timerSalvarAnotacao_Tick(object sender, EventArgs e)
@@ -384,10 +381,7 @@ namespace BridaRio
             txbTabNotasLembrete.Text = anotacaoAberta.lembrete ?? "";
             txbTabAnotacaoManutencao.Text = anotacaoAberta.manutencao ?? "";
             textosSalvos = TextosAnotacao();
-            foreach (DataGridViewRow row in gridUsuarios.Rows)
-            {
-                if (((CadUsuario)row.DataBoundItem).id == iddispositivo) gridUsuarios.CurrentCell = row.Cells[colDescricao.Index];
-            }
+            SelecionarDispositivo(iddispositivo);
             tabControlPrincipal.SelectedTab = tabNotas;
             tabControlNotas.SelectedTab = lembrete ? tabNotaLembretes : tabNotasNota;
             lblTitleTabSelect.Text = "Notas";
@@ -427,11 +421,13 @@ namespace BridaRio
             }
         }
 
-        /// <summary>Inserts text at the caret of the open tab's text box.</summary>
-        private void InserirNoCursor(string texto)
+        /// <summary>Inserts text at the caret of the open tab's text box; `aparte`: apart from a word before the caret.</summary>
+        private void InserirNoCursor(string texto, bool aparte = false)
         {
             TextBoxBase caixa = tabControlNotas.SelectedTab?.Controls.OfType<TextBoxBase>().FirstOrDefault();
             if (caixa == null) return;
+            // A date right after a word is not read by the reminder rule as a date.
+            if (aparte && caixa.SelectionStart > 0 && !char.IsWhiteSpace(caixa.Text[caixa.SelectionStart - 1])) texto = " " + texto;
             caixa.SelectedText = texto;
             caixa.Focus();
         }

@@ -120,10 +120,7 @@ namespace BridaRio
             AtualizarGrupos();
             gridUsuarios.AutoGenerateColumns = false;
             gridUsuarios.DataSource = FiltrarDispositivos(listaDispositivos, filtroOnline, cbCadGrupo.SelectedIndex > 0 ? cbCadGrupo.SelectedItem as string : null, txbLocalizar.Text, cbClassificar.SelectedItem as string);
-            foreach (DataGridViewRow row in gridUsuarios.Rows)
-            {
-                if (((CadUsuario)row.DataBoundItem).id == idSelecionado) gridUsuarios.CurrentCell = row.Cells[colDescricao.Index];
-            }
+            SelecionarDispositivo(idSelecionado);
             int on = listaDispositivos.Count(d => d.online);
             lblQtdaOnDispositivos.Text = "       On " + on;
             lblQtdaOffDispositivos.Text = "       Off " + (listaDispositivos.Count - on);
@@ -131,6 +128,15 @@ namespace BridaRio
             mostrandoLista = false;
             AplicarChaves();
             MostrarDispositivoSelecionado();
+        }
+
+        /// <summary>Makes the device's row, when the grid shows it, the current one.</summary>
+        private void SelecionarDispositivo(int iddispositivo)
+        {
+            foreach (DataGridViewRow row in gridUsuarios.Rows)
+            {
+                if (((CadUsuario)row.DataBoundItem).id == iddispositivo) gridUsuarios.CurrentCell = row.Cells[colDescricao.Index];
+            }
         }
 
         private void AtualizarStatusServidor()

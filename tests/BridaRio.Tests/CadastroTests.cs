@@ -52,12 +52,6 @@ namespace BridaRio.Tests
 
         private static T C<T>(frmPrincipal form, string nome) => StandIn.Campo<T>(form, nome);
 
-        private static void Selecionar(frmPrincipal form, int id)
-        {
-            DataGridView grid = C<DataGridView>(form, "gridUsuarios");
-            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((CadUsuario)r.DataBoundItem).id == id).Cells[C<DataGridViewColumn>(form, "colDescricao").Index];
-        }
-
         [Fact]
         public void P8_o_alerta_do_dispositivo_lista_as_falhas_imprime_e_volta()
         {
@@ -74,9 +68,9 @@ namespace BridaRio.Tests
                 Assert.Equal("Financeiro - Caixa 1", C<Label>(form, "lblDescricaoUserSelectGeral").Text);
                 Assert.Equal("Número de Falhas de Logon nas últimas 24 horas: 5", C<Label>(form, "lbltabLogonFalhaTitle2").Text);
                 Assert.Equal("Nível: Médio", C<Label>(form, "lbltabLogonFalhaTitle3").Text);
-                Selecionar(form, 102);
+                JanelaPrincipal.Selecionar(form, 102);
                 Assert.Equal("Número de Falhas de Logon nas últimas 24 horas: 0", C<Label>(form, "lbltabLogonFalhaTitle2").Text);
-                Selecionar(form, 101);
+                JanelaPrincipal.Selecionar(form, 101);
 
                 C<NumericUpDown>(form, "numTabLogonFalhaRegistros").Value = 2;
                 StandIn.Clicar(C<Button>(form, "btnLogAcessoLogon"));

@@ -37,9 +37,13 @@ namespace BridaRio.Tests
             Campo<ComboBox>("cbClassificar").SelectedIndex = -1;
         }
 
-        public void Selecionar(int id)
+        public void Selecionar(int id) => Selecionar(Form, id);
+
+        /// <summary>Makes the device's row the grid's current one, as a click on it does.</summary>
+        public static void Selecionar(frmPrincipal form, int id)
         {
-            Grid.CurrentCell = Grid.Rows.Cast<DataGridViewRow>().First(r => ((CadUsuario)r.DataBoundItem).id == id).Cells[1];
+            DataGridView grid = StandIn.Campo<DataGridView>(form, "gridUsuarios");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => ((CadUsuario)r.DataBoundItem).id == id).Cells[1];
         }
 
         public void Dispose()
