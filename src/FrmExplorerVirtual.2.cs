@@ -707,19 +707,23 @@ namespace BridaRio
                     {
                         DirectoryInfo parentDirectory = new DirectoryInfo(path);
 
-                        // The name is always "NovaPasta"; if that folder already exists, it is
-                        // reused, and so is its tree node when the tree shows it.
+                        // The name is "NovaPasta"; if that name is taken, a number is added
+                        // ("NovaPasta (2)", ...), so an existing folder is never reused and then
+                        // renamed with its contents.
                         string directoryName = "NovaPasta";
 
                         string directoryPathBase = Path.Combine(parentDirectory.FullName, directoryName);
 
                         string directoryPath = directoryPathBase;
+                        for (int numero = 2; Directory.Exists(directoryPath) || File.Exists(directoryPath); numero++)
+                            directoryPath = directoryPathBase + " (" + numero + ")";
+                        directoryName = Path.GetFileName(directoryPath);
 
                         // Cria o diretório apenas se ele não existir
-                        if (!Directory.Exists(directoryPathBase))
+                        if (!Directory.Exists(directoryPath))
                         {
                             // Cria o diretório
-                            Directory.CreateDirectory(directoryPathBase);
+                            Directory.CreateDirectory(directoryPath);
                         }
 
 

@@ -54,9 +54,11 @@ namespace BridaRio
                     if (File.Exists(item))
                     {
                         FileInfo Informativo_arquivo_Origem_ClipBoard_File = new FileInfo(item);
-                        // The total is raised before the entry is built, so each entry's
+                        // The file is hashed first, so a file that cannot be read adds nothing to
+                        // the total. The total is raised before the entry is built, so each entry's
                         // byteSomaTotalArquivos holds the cumulative size including that file. For
                         // example, files of 100 and 50 bytes carry 100 and 150.
+                        string hashArquivo = CalculateSHA256(Informativo_arquivo_Origem_ClipBoard_File.FullName);
                         byteSomaTotalArquivos += Informativo_arquivo_Origem_ClipBoard_File.Length;
                         // The destination is the host folder plus the file name. tamanhoLista is 1
                         // because a loose file counts as a list of one.
@@ -77,7 +79,7 @@ namespace BridaRio
                                 pathFullDiretorioRelativo = Path.Combine(pathDestinoCompletoHost, Informativo_arquivo_Origem_ClipBoard_File.Name),
                                 tamanhoLista = 1,
                                 tipoDiretorio = false,
-                                hashArquivo = CalculateSHA256(Informativo_arquivo_Origem_ClipBoard_File.FullName),
+                                hashArquivo = hashArquivo,
                                 nomeUserManager = cadUsuarioManagerLocalNome
                             }
                         };
@@ -262,9 +264,12 @@ namespace BridaRio
                                     if (file.Length <= 260 && File.Exists(file))
                                     {
                                         FileInfo filetransfer = new FileInfo(file);
-                                        // The running total is raised before hashing. If
-                                        // CalculateSHA256 then throws, the bytes stay counted but
-                                        // no entry is added.
+                                        // Each file is hashed in full on this thread, so large
+                                        // drops spend most of their time here. The cancel check
+                                        // runs only between files. The running total is raised
+                                        // only after the hash, so a file that cannot be read adds
+                                        // no bytes.
+                                        string filehash = CalculateSHA256(filetransfer.FullName);
                                         byteSomaTotalArquivos += filetransfer.Length;
                                         if (drInfo != null)
                                         {
@@ -277,10 +282,6 @@ namespace BridaRio
                                             string pathDestinoCliente = pathDestinoServidor.Substring(pathDestinoServidor.IndexOf(pathRelativoDiretorioPai, inicioBuscaPai));
                                             pathRelativoUpload2 = Path.Combine(pathDestinoCompletoHost, pathDestinoCliente);
                                         }
-                                        // Each file is hashed in full on this thread, so large
-                                        // drops spend most of their time here. The cancel check
-                                        // runs only between files.
-                                        string filehash = CalculateSHA256(filetransfer.FullName);
 
                                         DadosArquivoTransferExplorer Dados_Arquivo_Origem_ClipBoard_Diretorio_Vazio = new DadosArquivoTransferExplorer()
                                         {
@@ -329,6 +330,7 @@ namespace BridaRio
                                 }
                                 catch (Exception e)
                                 {
+                                    listaUploadAssinaturaFalha.Add(file);
                                     Console.WriteLine("FrmExplorerVirtual CheckListaFileClipBordUnico FileDropList Preparando Erro: " + e.StackTrace);
                                 }
                             }
@@ -337,8 +339,10 @@ namespace BridaRio
                 }
                 catch (Exception e)
                 {
-                    // A failure on one dropped item is logged and the loop moves on to the next
-                    // item, keeping whatever was already added.
+                    // A failure on one dropped item (a subfolder that cannot be read stops the
+                    // folder's scan) is recorded as failed, so the transfer does not end as
+                    // complete; the loop moves on to the next item, keeping whatever was added.
+                    listaUploadAssinaturaFalha.Add(item);
                     Console.WriteLine("FrmExplorerVirtual CheckListaFileClipBordUnico FileDropList Preparando Erro: " + e.StackTrace);
                 }
             }

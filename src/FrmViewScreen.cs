@@ -176,8 +176,8 @@ namespace BridaRio
                         }
                     }
                 }
-                else if (((cadUsuarioSelectGridSelect != null && cadUsuarioSelectGridSelect.monitornumber == 0))
-                    || cadUsuarioSelectGridSelect.monitornumber == 1)
+                else if (cadUsuarioSelectGridSelect != null && (cadUsuarioSelectGridSelect.monitornumber == 0
+                    || cadUsuarioSelectGridSelect.monitornumber == 1))
                 {
                     btnMonitorAllFull.Visible = false;
                     if (cadUsuarioSelectGridSelect.dados != null)
@@ -347,8 +347,10 @@ namespace BridaRio
             try
             {
                 using (MemoryStream compressedMs = new MemoryStream(compressedImage))
-                using (MemoryStream decompressedMs = new MemoryStream())
                 {
+                    // The decompressed stream is not disposed: the bitmap reads from it for as
+                    // long as it lives.
+                    MemoryStream decompressedMs = new MemoryStream();
                     using (GZipStream decompressionStream = new GZipStream(compressedMs, CompressionMode.Decompress))
                     {
                         decompressionStream.CopyTo(decompressedMs);
@@ -372,20 +374,17 @@ namespace BridaRio
                 try
                 {
                     byte[] imageBytes = dataSocketTela.ImageByte;
-                    using (MemoryStream ms = new MemoryStream(imageBytes))
+                    // The stream is decoded on the thread pool and is not disposed: the image
+                    // reads from it for as long as it lives.
+                    MemoryStream ms = new MemoryStream(imageBytes);
+                    try
                     {
-                        try
-                        {
-                            // The stream is decoded on the thread pool, but it is still read
-                            // inside the using block. The await finishes before the MemoryStream
-                            // is disposed.
-                            imageCrop = await Task.Run(() => Image.FromStream(ms, false));
-                        }
-                        catch (Exception e)
-                        {
-                            Console.WriteLine("ViewScreem ReceiveScreen CROP SYNC Carregando Imagem Ms Erro: " + e.Message + " trace: " + e.StackTrace);
-                            imageCrop = null;
-                        }
+                        imageCrop = await Task.Run(() => Image.FromStream(ms, false));
+                    }
+                    catch (Exception e)
+                    {
+                        Console.WriteLine("ViewScreem ReceiveScreen CROP SYNC Carregando Imagem Ms Erro: " + e.Message + " trace: " + e.StackTrace);
+                        imageCrop = null;
                     }
                     if (pictureBoxScreen != null && pictureBoxScreen.IsHandleCreated)
                     {
@@ -398,9 +397,9 @@ namespace BridaRio
                                 // returns.
                                 pictureBoxScreen.Invoke(new MethodInvoker(() =>
                                 {
-                                    // The first crop frame that finds gr empty only creates the
-                                    // Graphics object (or a blank bitmap). That crop itself is not
-                                    // drawn. When gr is created, it counts as success, so no
+                                    // The first crop frame that finds gr empty creates the
+                                    // Graphics object and draws through it (or only makes a blank
+                                    // bitmap). A crop counts as success only once drawn, so no
                                     // resend is requested.
                                     if (gr != null)
                                     {
@@ -412,6 +411,7 @@ namespace BridaRio
                                         if (pictureBoxScreen.Image != null)
                                         {
                                             gr = Graphics.FromImage(pictureBoxScreen.Image);
+                                            gr.DrawImageUnscaled(imageCrop, dataSocketTela.cropX, dataSocketTela.cropY);
                                             updateImageSucesso = true;
                                         }
                                         else
@@ -436,6 +436,7 @@ namespace BridaRio
                                     if (pictureBoxScreen.Image != null)
                                     {
                                         gr = Graphics.FromImage(pictureBoxScreen.Image);
+                                        gr.DrawImageUnscaled(imageCrop, dataSocketTela.cropX, dataSocketTela.cropY);
                                         updateImageSucesso = true;
                                     }
                                     else
@@ -448,7 +449,7 @@ namespace BridaRio
                         else
                         {
                             Console.WriteLine("ViewScreem ReceiveScreen CROP SYNC UpdatePictureBox image == null");
-                            btnStatusReceive.BackColor = Color.Orange;
+                            btnStatusReceive.BeginInvoke(new MethodInvoker(() => btnStatusReceive.BackColor = Color.Orange));
                             // If a crop fails to decode, GerarNovaImagem(1) runs, and then the
                             // finally block also sends a new request, because success was never
                             // set.
@@ -458,26 +459,29 @@ namespace BridaRio
                     else
                     {
                         Console.WriteLine("ViewScreem ReceiveScreen CROP SYNC UpdatePictureBox pictureBoxScreen == null");
-                        btnStatusReceive.BackColor = Color.Red;
+                        btnStatusReceive.BeginInvoke(new MethodInvoker(() => btnStatusReceive.BackColor = Color.Red));
                     }
                 }
                 catch (Exception e)
                 {
                     Console.WriteLine("ViewScreem ReceiveScreen CROP SYNC Erro: " + e.Message + " trace: " + e.StackTrace);
-                    btnStatusReceive.BackColor = Color.Red;
+                    btnStatusReceive.BeginInvoke(new MethodInvoker(() => btnStatusReceive.BackColor = Color.Red));
                     updateImageSucesso = false;
                 }
                 finally
                 {
                     // Any crop that was not drawn ends with a request for a fresh full image, so
-                    // the partial state never drifts too far from the remote screen.
+                    // the partial state never drifts too far from the remote screen. The crop,
+                    // drawn or not, is released. The light is set on the UI thread: after the
+                    // await this runs on a worker thread.
+                    imageCrop?.Dispose();
                     if (!updateImageSucesso)
                     {
                         SendNovoPedidoRemoto(null);
                         Console.WriteLine("ViewScreem ReceiveScreen CROP SYNC UpdatePictureBox updateImageSucesso: " + updateImageSucesso);
                     }
                     else {
-                        btnStatusReceive.BackColor = Color.Yellow;
+                        btnStatusReceive.BeginInvoke(new MethodInvoker(() => btnStatusReceive.BackColor = Color.Yellow));
                     }
                 }
             }
@@ -489,17 +493,17 @@ namespace BridaRio
                 try
                 {
                     byte[] imageBytes = dataSocketTela.ImageByte;                                        
-                    using (MemoryStream ms = new MemoryStream(imageBytes))
+                    // The stream is not disposed: the image on display reads from it for as long
+                    // as it lives.
+                    MemoryStream ms = new MemoryStream(imageBytes);
+                    try
                     {
-                        try
-                        {
-                            imageNova = await Task.Run(() => Image.FromStream(ms, false));
-                        }
-                        catch (Exception e)
-                        {
-                            Console.WriteLine("ViewScreem ReceiveScreen NORMAL SYNC Carregando Imagem Ms Erro: " + e.Message + " trace: " + e.StackTrace);
-                            imageNova = null;
-                        }
+                        imageNova = await Task.Run(() => Image.FromStream(ms, false));
+                    }
+                    catch (Exception e)
+                    {
+                        Console.WriteLine("ViewScreem ReceiveScreen NORMAL SYNC Carregando Imagem Ms Erro: " + e.Message + " trace: " + e.StackTrace);
+                        imageNova = null;
                     }
                     // Images of 100 px or less in either dimension are treated as unusable, the
                     // same limit that ReceiveScreen uses for its first-image flags.
@@ -512,7 +516,13 @@ namespace BridaRio
                         // bitmap that is on display.
                         pictureBoxScreen.Invoke(new MethodInvoker(() =>
                         {
+                            Image imageAnterior = pictureBoxScreen.Image;
                             pictureBoxScreen.Image = imageNova;
+                            // The frame it replaces and its Graphics are released; the placeholder
+                            // stays for the next connection.
+                            if (imageAnterior != null && imageAnterior != imageDefault && imageAnterior != imageNova)
+                                imageAnterior.Dispose();
+                            gr?.Dispose();
 
                             if (pictureBoxScreen.Image != null) {
                                 // A new Graphics object is made for every full frame, so crops always

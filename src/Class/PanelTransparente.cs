@@ -18,8 +18,10 @@ namespace BridaRio.Class
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            // Skips base.OnPaint, so Paint event handlers never run.
-            e.Graphics.FillRectangle(new SolidBrush(base.BackColor), base.ClientRectangle);
+            // Skips base.OnPaint, so Paint event handlers never run. The brush is released after
+            // each paint.
+            using (SolidBrush brush = new SolidBrush(base.BackColor))
+                e.Graphics.FillRectangle(brush, base.ClientRectangle);
         }
     }
 }

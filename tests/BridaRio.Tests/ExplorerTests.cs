@@ -3,6 +3,7 @@ using OneVieServices;
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -164,11 +165,14 @@ namespace BridaRio.Tests
             TreeNode destino = f.SelecionarLocal(Path.Combine(f.Local, "destino"));
             Assert.Equal(destino.Tag, StandIn.Campo<Label>(f.Explorer, "txbEnderecoLocal").Text);
             StandIn.Campo<ToolStripMenuItem>(f.Explorer, "NovaPastaLocalMenuItem").PerformClick();
+            string nova = Path.Combine(f.Local, "destino", "NovaPasta");
+            File.WriteAllText(Path.Combine(nova, "dentro.txt"), "x");
             destino.TreeView.SelectedNode = destino;
             StandIn.Campo<ToolStripMenuItem>(f.Explorer, "NovaPastaLocalMenuItem").PerformClick();
-            string nova = Path.Combine(f.Local, "destino", "NovaPasta");
-            Assert.True(Directory.Exists(nova));
-            TreeNode no = destino.Nodes.Cast<TreeNode>().Single(n => (string)n.Tag == nova);
+            // The second one takes a free name, so renaming it leaves the first folder where it is.
+            TreeNode no = destino.TreeView.SelectedNode;
+            Assert.Equal(nova + " (2)", no.Tag);
+            Assert.Single(destino.Nodes.Cast<TreeNode>(), n => (string)n.Tag == nova);
             MethodInfo renomear = typeof(FrmExplorerVirtual).GetMethod("treeViewLocal_AfterLabelEdit", BindingFlags.Instance | BindingFlags.NonPublic);
             File.WriteAllText(Path.Combine(f.Local, "destino", "ocupado.txt"), "x");
             NodeLabelEditEventArgs recusada = new NodeLabelEditEventArgs(no, "ocupado.txt");
@@ -178,8 +182,10 @@ namespace BridaRio.Tests
             File.Delete(Path.Combine(f.Local, "destino", "ocupado.txt"));
             renomear.Invoke(f.Explorer, new object[] { no.TreeView, new NodeLabelEditEventArgs(no, "Renomeada") });
             Assert.True(Directory.Exists(Path.Combine(f.Local, "destino", "Renomeada")));
-            Assert.False(Directory.Exists(nova));
+            Assert.False(Directory.Exists(nova + " (2)"));
+            Assert.True(File.Exists(Path.Combine(nova, "dentro.txt")));
             Directory.Delete(Path.Combine(f.Local, "destino", "Renomeada"));
+            Directory.Delete(nova, true);
         }
 
         [Fact]
@@ -371,6 +377,14 @@ namespace BridaRio.Tests
             Assert.Equal(new[] { 13L, 0, 0, 18L }, lista.Select(i => i.dadosPrimeiroArquivo.byteSomaTotalArquivos));
             Assert.Equal(Chamar("CalculateSHA256", Path.Combine(projeto, "a", "x.txt")), lista[3].dadosPrimeiroArquivo.hashArquivo);
             Assert.Equal("Ana", lista[0].dadosPrimeiroArquivo.nomeUserManager);
+
+            // A folder whose scan fails (a subfolder too deep for the system to read) is recorded as failed.
+            string fundo = Path.Combine(pasta, "fundo");
+            Process.Start("mkdir", "-p " + Path.Combine(fundo, string.Join("/", Enumerable.Repeat(new string('d', 250), 20)))).WaitForExit();
+            File.WriteAllText(Path.Combine(fundo, "a.txt"), "1");
+            Chamar("CheckListaFileClipBordUnico", new StringCollection { fundo }, 0L, "H");
+            Process.Start("rm", "-rf " + fundo).WaitForExit();
+            Assert.Equal(new[] { fundo }, StandIn.Campo<List<string>>(form, "listaUploadAssinaturaFalha"));
         }
 
         [Fact]

@@ -7,6 +7,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -335,6 +336,7 @@ namespace BridaRio.Tests
                 Func<int, int, Color> pixel = (x, y) => Color.FromArgb(((Bitmap)pb.Image).GetPixel(x, y).ToArgb());
                 Chamar(tela, "ReceiveScreen", Quadro(200, 150, Color.Red, false, 0, 0), 101);
                 Assert.True(StandIn.Esperar(() => pb.Image.Width == 200, 5000));
+                Image primeira = pb.Image;
                 Chamar(tela, "ReceiveScreen", Quadro(20, 20, Color.Blue, true, 50, 40), 101);
                 Assert.True(StandIn.Esperar(() => pixel(55, 45).ToArgb() == Color.Blue.ToArgb(), 5000));
                 Assert.Equal(Color.Red.ToArgb(), pixel(5, 5).ToArgb());
@@ -347,6 +349,16 @@ namespace BridaRio.Tests
                 Assert.True(StandIn.Esperar(() => pixel(55, 45).ToArgb() == Color.Lime.ToArgb(), 5000));
                 Button luz = StandIn.Campo<Button>(tela, "btnStatusReceive");
                 Assert.True(StandIn.Esperar(() => luz.BackColor == Color.LimeGreen, 5000));
+                // The replaced frame is released, the placeholder is not.
+                Assert.Throws<ArgumentException>(() => primeira.Width);
+                Assert.True(StandIn.Campo<Image>(tela, "imageDefault").Width > 0);
+
+                // A crop that comes on a callback's thread sets the light on the UI thread.
+                bool foraDaThread = false;
+                luz.BackColorChanged += (s, e) => foraDaThread |= luz.InvokeRequired;
+                Task.Run(() => Chamar(tela, "ReceiveScreen", Quadro(20, 20, Color.Blue, true, 100, 100), 101));
+                Assert.True(StandIn.Esperar(() => luz.BackColor == Color.Yellow, 5000));
+                Assert.False(foraDaThread);
 
                 // A full frame that fails (an indexed GIF takes no Graphics) shows red.
                 Chamar(tela, "ReceiveScreen", Quadro(200, 150, Color.Red, false, 0, 0, ImageFormat.Gif), 101);
