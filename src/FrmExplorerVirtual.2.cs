@@ -373,7 +373,17 @@ namespace BridaRio
                                                         Console.WriteLine("FrmExplorerVirtual DonwloadReceivedFileTransferDoManager Tentativa erro renomear: " + ex.Message + " pathTemp: " + this.downloadCadArquivoReceiveSelectec.pathFullDestinoTempFile + " originalFilePath: " + this.downloadCadArquivoReceiveSelectec.pathFullItemDestino + Environment.NewLine);
                                                     }
 
-                                                    File.Move(this.downloadCadArquivoReceiveSelectec.pathFullDestinoTempFile, this.downloadCadArquivoReceiveSelectec.pathFullItemDestino);
+                                                    // A file that cannot take its place (the old one could not be
+                                                    // deleted) is recorded as failed, not left as a finished copy.
+                                                    try
+                                                    {
+                                                        File.Move(this.downloadCadArquivoReceiveSelectec.pathFullDestinoTempFile, this.downloadCadArquivoReceiveSelectec.pathFullItemDestino);
+                                                    }
+                                                    catch (Exception ex)
+                                                    {
+                                                        downloadListaArquivosRecebidosFalha.Add(this.downloadCadArquivoReceiveSelectec.pathFullItemDestino);
+                                                        Console.WriteLine("FrmExplorerVirtual DonwloadReceivedFileTransferDoManager erro ao mover o arquivo: " + ex.Message + " originalFilePath: " + this.downloadCadArquivoReceiveSelectec.pathFullItemDestino + Environment.NewLine);
+                                                    }
                                                 }
                                                 else
                                                 {
@@ -606,6 +616,9 @@ namespace BridaRio
             if (no != null && no.Tag != null && e.Data.GetDataPresent(typeof(ItemExplorerRemoto)))
             {
                 this.treeViewLocal.SelectedNode = no;
+                // The node may have been selected already, so its folder is taken here and not left to AfterSelect.
+                string path = no.Tag.ToString();
+                this.pathDiretorioGravarLocal = Directory.Exists(path) ? path : Path.GetDirectoryName(path);
                 SolicitarPedidoDownloadRemoto(this.cadUsuarioSelectGridSelect.id, this.pathDiretorioGravarLocal, false);
             }
         }

@@ -369,6 +369,7 @@ namespace BridaRio
         }
         private async Task ProcessCropImageAsync(ClassResolucao dataSocketTela) {
             bool updateImageSucesso = false;
+            Image cropRecebido = null;
             try
             {
                 try
@@ -379,7 +380,7 @@ namespace BridaRio
                     MemoryStream ms = new MemoryStream(imageBytes);
                     try
                     {
-                        imageCrop = await Task.Run(() => Image.FromStream(ms, false));
+                        imageCrop = cropRecebido = await Task.Run(() => Image.FromStream(ms, false));
                     }
                     catch (Exception e)
                     {
@@ -471,10 +472,10 @@ namespace BridaRio
                 finally
                 {
                     // Any crop that was not drawn ends with a request for a fresh full image, so
-                    // the partial state never drifts too far from the remote screen. The crop,
-                    // drawn or not, is released. The light is set on the UI thread: after the
-                    // await this runs on a worker thread.
-                    imageCrop?.Dispose();
+                    // the partial state never drifts too far from the remote screen. The crop this
+                    // call decoded, drawn or not, is released. The light is set on the UI thread:
+                    // after the await this runs on a worker thread.
+                    cropRecebido?.Dispose();
                     if (!updateImageSucesso)
                     {
                         SendNovoPedidoRemoto(null);

@@ -30,6 +30,7 @@ namespace BridaRio.Tests
             Directory.CreateDirectory(Path.Combine(Local, "projeto", "vazia"));
             Directory.CreateDirectory(Path.Combine(Local, "projeto", "sub"));
             Directory.CreateDirectory(Path.Combine(Local, "destino"));
+            Directory.CreateDirectory(Path.Combine(Local, "solta"));
             File.WriteAllBytes(Path.Combine(Local, "projeto", "a.bin"), Bytes(300000, 1));
             File.WriteAllText(Path.Combine(Local, "projeto", "sub", "b.txt"), "texto");
             Directory.CreateDirectory(Path.Combine(Disco, "Documentos"));
@@ -224,6 +225,22 @@ namespace BridaRio.Tests
             Assert.False(File.Exists(baixado + ".tmp"));
             StandIn.Clicar(StandIn.Campo<Button>(f.Explorer, "btnProgressOk"));
             File.Delete(baixado);
+
+            // Dropped on the selected folder, renamed since it was selected, the item goes into that folder,
+            // not into the one chosen before (a new folder takes the old name).
+            f.Selecionar("Documentos");
+            TreeNode no = f.SelecionarLocal(Path.Combine(f.Local, "solta"));
+            typeof(FrmExplorerVirtual).GetMethod("treeViewLocal_AfterLabelEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f.Explorer, new object[] { no.TreeView, new NodeLabelEditEventArgs(no, "solta2") });
+            Directory.CreateDirectory(Path.Combine(f.Local, "solta"));
+            System.Drawing.Point ponto = no.TreeView.PointToScreen(new System.Drawing.Point(no.Bounds.X + 2, no.Bounds.Y + 2));
+            DragEventArgs soltar = new DragEventArgs(new DataObject(new ItemExplorerRemoto()), 0, ponto.X, ponto.Y, DragDropEffects.Copy, DragDropEffects.Copy);
+            status.Text = "";
+            typeof(FrmExplorerVirtual).GetMethod("treeViewLocal_DragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f.Explorer, new object[] { no.TreeView, soltar });
+            Assert.True(StandIn.Esperar(() => status.Text.StartsWith("Concluído"), 20000), status.Text);
+            Assert.Equal("ola", File.ReadAllText(Path.Combine(f.Local, "solta2", "Documentos", "nota.txt")));
+            StandIn.Clicar(StandIn.Campo<Button>(f.Explorer, "btnProgressOk"));
+            Directory.Delete(Path.Combine(f.Local, "solta2"), true);
+            Directory.Delete(Path.Combine(f.Local, "solta"), true);
         }
 
         [Fact]
@@ -414,6 +431,13 @@ namespace BridaRio.Tests
             Receber(false, false, false, new DadosArquivoTransferExplorer { id = 1, nomeItem = "g.bin", finalizouArquivo = true });
             Assert.Equal("antigo", File.ReadAllText(Path.Combine(pasta, "g.bin")));
             Assert.Contains(Path.Combine(pasta, "g.bin"), StandIn.Campo<List<string>>(form, "downloadListaArquivosRecebidosFalha"));
+
+            // A file that cannot take its place (a folder of that name is there) is recorded as failed too.
+            Directory.CreateDirectory(Path.Combine(pasta, "k.bin"));
+            Receber(true, true, false, Preparar("k.bin", conteudo));
+            Receber(false, false, false, Pacote("k.bin", conteudo, 0, 100, true));
+            Receber(false, false, false, new DadosArquivoTransferExplorer { id = 1, nomeItem = "k.bin", finalizouArquivo = true });
+            Assert.Contains(Path.Combine(pasta, "k.bin"), StandIn.Campo<List<string>>(form, "downloadListaArquivosRecebidosFalha"));
         }
 
         [Fact]
