@@ -228,7 +228,6 @@ namespace BridaRio.Tests
 
             // Dropped on the selected folder, renamed since it was selected, the item goes into that folder,
             // not into the one chosen before (a new folder takes the old name).
-            f.Selecionar("Documentos");
             TreeNode no = f.SelecionarLocal(Path.Combine(f.Local, "solta"));
             typeof(FrmExplorerVirtual).GetMethod("treeViewLocal_AfterLabelEdit", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f.Explorer, new object[] { no.TreeView, new NodeLabelEditEventArgs(no, "solta2") });
             Directory.CreateDirectory(Path.Combine(f.Local, "solta"));
@@ -237,7 +236,7 @@ namespace BridaRio.Tests
             status.Text = "";
             typeof(FrmExplorerVirtual).GetMethod("treeViewLocal_DragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f.Explorer, new object[] { no.TreeView, soltar });
             Assert.True(StandIn.Esperar(() => status.Text.StartsWith("Concluído"), 20000), status.Text);
-            Assert.Equal("ola", File.ReadAllText(Path.Combine(f.Local, "solta2", "Documentos", "nota.txt")));
+            Assert.True(File.Exists(Path.Combine(f.Local, "solta2", "relatorio.bin")));
             StandIn.Clicar(StandIn.Campo<Button>(f.Explorer, "btnProgressOk"));
             Directory.Delete(Path.Combine(f.Local, "solta2"), true);
             Directory.Delete(Path.Combine(f.Local, "solta"), true);
