@@ -616,9 +616,8 @@ namespace BridaRio
             if (no != null && no.Tag != null && e.Data.GetDataPresent(typeof(ItemExplorerRemoto)))
             {
                 this.treeViewLocal.SelectedNode = no;
-                // The node may have been selected already, so its folder is taken here and not left to AfterSelect.
-                string path = no.Tag.ToString();
-                this.pathDiretorioGravarLocal = Directory.Exists(path) ? path : Path.GetDirectoryName(path);
+                // A node that was selected already raises no AfterSelect: its folder is taken all the same.
+                treeViewLocal_AfterSelect(this.treeViewLocal, new TreeViewEventArgs(no));
                 SolicitarPedidoDownloadRemoto(this.cadUsuarioSelectGridSelect.id, this.pathDiretorioGravarLocal, false);
             }
         }
