@@ -13,7 +13,7 @@ using System.Windows.Forms;
 
 namespace BridaRio
 {
-    // E1: the form, the transfer channel, the device's password, the log tab and the status labels.
+    // The form, the transfer channel, the device's password, the log tab and the status labels.
     public partial class FrmExplorerVirtual
     {
         private CallbackServerTransfer callbackServerTransfer = new CallbackServerTransfer();

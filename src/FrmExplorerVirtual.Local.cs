@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace BridaRio
 {
-    // E3: this computer's tree ("Este Computador": desktop, drives, folders, files).
+    // This computer's tree ("Este Computador": desktop, drives, folders, files).
     public partial class FrmExplorerVirtual
     {
         private TreeNode selectedNodeLocal;

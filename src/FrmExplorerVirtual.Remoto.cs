@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace BridaRio
 {
-    // E2 browse the device, E6 change its files, E7 its recycle bin.
+    // Browsing the device, changing its files and its recycle bin.
     public partial class FrmExplorerVirtual
     {
         /// <summary>The device's folder the grid shows (where uploads and new items go).</summary>
@@ -21,7 +21,7 @@ namespace BridaRio
         private string nomeAntesEdicao;
         private Point pontoMouseDownGrid;
 
-        #region E2 Browse the device
+        #region Browse the device
 
         private async Task CarregarUnidadesRemotas()
         {
@@ -258,7 +258,7 @@ namespace BridaRio
 
         #endregion
 
-        #region E6 Change the device's files
+        #region Change the device's files
 
         /// <summary>Sends a command about the device's files; the device answers through ReceiveComando.</summary>
         private void EnviarComandoRemoto(string comando)
@@ -382,7 +382,7 @@ namespace BridaRio
 
         #endregion
 
-        #region E7 The device's recycle bin
+        #region The device's recycle bin
 
         private async void btnMinhaLixeiraRemota_Click(object sender, EventArgs e)
         {

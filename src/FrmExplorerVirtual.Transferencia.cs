@@ -12,13 +12,13 @@ using System.Windows.Forms;
 
 namespace BridaRio
 {
-    // E4 upload, E5 download, E8 the progress panel.
+    // Upload, download and the progress panel.
     public partial class FrmExplorerVirtual
     {
         private const int TamanhoPacote = 64 * 1024;
         private Point pontoMouseDownProgress;
 
-        #region E4 Upload
+        #region Upload
 
         private void treeViewLocal_ItemDrag(object sender, ItemDragEventArgs e)
         {
@@ -169,7 +169,7 @@ namespace BridaRio
 
         #endregion
 
-        #region E5 Download
+        #region Download
 
         private void copiarRemotoMenuItem_Click(object sender, EventArgs e)
         {
@@ -294,7 +294,7 @@ namespace BridaRio
 
         #endregion
 
-        #region E8 Progress panel
+        #region Progress panel
 
         private void MostrarProgresso(string titulo)
         {

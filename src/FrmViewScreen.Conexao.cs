@@ -12,7 +12,7 @@ using System.Windows.Forms;
 namespace BridaRio
 {
     /// <summary>
-    /// The remote screen of one device (V1): its own channel to the screen endpoint, the device's
+    /// The remote screen of one device: its own channel to the screen endpoint, the device's
     /// security password, the connecting steps and the answers of the device.
     /// </summary>
     public partial class FrmViewScreen

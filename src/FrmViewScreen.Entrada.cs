@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace BridaRio
 {
-    /// <summary>Mouse and keys for the device (V3), in the device's coordinates and key codes.</summary>
+    /// <summary>Mouse and keys for the device, in the device's coordinates and key codes.</summary>
     public partial class FrmViewScreen
     {
         /// <summary>Seconds this window spent inactive; over 300 the picture is drawn grey (pictureBoxScreen_Paint).</summary>

@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace BridaRio
 {
-    /// <summary>Tools, chat, clipboard and the window's own controls (V4).</summary>
+    /// <summary>Tools, chat, clipboard and the window's own controls.</summary>
     public partial class FrmViewScreen
     {
         private bool barraFixa = true;

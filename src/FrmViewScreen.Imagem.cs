@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace BridaRio
 {
-    /// <summary>The picture (V2): its size in the window, the monitor, resolution and sync asked of the device.</summary>
+    /// <summary>The picture: its size in the window, the monitor, resolution and sync asked of the device.</summary>
     public partial class FrmViewScreen
     {
         /// <summary>Monitor on show: 0 to 3, or 99 for all monitors.</summary>

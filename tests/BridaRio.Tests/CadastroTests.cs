@@ -53,7 +53,7 @@ namespace BridaRio.Tests
         private static T C<T>(frmPrincipal form, string nome) => StandIn.Campo<T>(form, nome);
 
         [Fact]
-        public void P8_o_alerta_do_dispositivo_lista_as_falhas_imprime_e_volta()
+        public void O_alerta_do_dispositivo_lista_as_falhas_imprime_e_volta()
         {
             // A program ended with Arquivo > Sair before: the stand-in drops its closed session and still announces to the next.
             using (frmPrincipal anterior = Abrir())
@@ -149,7 +149,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void P10_novo_abre_o_menu_baixa_o_instalador_e_copia_o_link()
+        public void Novo_abre_o_menu_baixa_o_instalador_e_copia_o_link()
         {
             using (frmPrincipal form = Abrir())
             {
@@ -185,7 +185,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void P11_cadastros_leem_e_salvam_no_servidor()
+        public void Cadastros_leem_e_salvam_no_servidor()
         {
             using (frmPrincipal form = Abrir())
             {
@@ -239,7 +239,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void P11_bandeja_atualizacao_e_logout()
+        public void Bandeja_atualizacao_e_logout()
         {
             using (frmPrincipal form = Abrir())
             {

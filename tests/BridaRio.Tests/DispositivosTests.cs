@@ -64,7 +64,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void P2_contadores_grupo_e_chaves_filtram_a_lista()
+        public void Contadores_grupo_e_chaves_filtram_a_lista()
         {
             StandIn.Clicar(j.Campo<Label>("lblQtdaOffDispositivos"));
             Assert.Equal(new[] { "Notebook da Diretoria", "Servidor de Arquivos" }, j.Linhas());
@@ -105,7 +105,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void P2_Ctrl_Home_e_End_na_lista_vazia_nao_derrubam_o_programa()
+        public void Ctrl_Home_e_End_na_lista_vazia_nao_derrubam_o_programa()
         {
             j.Campo<TextBox>("txbLocalizar").Text = "zzz";
             BindingFlags protegido = BindingFlags.Instance | BindingFlags.NonPublic;
@@ -134,7 +134,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void P3_o_dispositivo_escolhido_enche_o_painel_e_Copiar_copia_o_ip()
+        public void O_dispositivo_escolhido_enche_o_painel_e_Copiar_copia_o_ip()
         {
             string sistema = Regex.Match(File.ReadAllText("/etc/os-release"), "PRETTY_NAME=\"?([^\"\\n]*)").Groups[1].Value;
             j.Selecionar(102);
@@ -152,7 +152,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void P4_as_paginas_mostram_o_que_o_dispositivo_informa()
+        public void As_paginas_mostram_o_que_o_dispositivo_informa()
         {
             Label processos = j.Campo<Label>("lblProcesssos");
             StandIn.Clicar(j.Campo<Label>("lblPowerTI"));
@@ -186,7 +186,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void P9_renomeia_copia_o_ip_e_atualiza()
+        public void Renomeia_copia_o_ip_e_atualiza()
         {
             Label mensagem = j.Campo<Label>("lblMsgGeral");
             ToolStripItem renomear = j.Campo<ToolStripItem>("toolStripItemRenomear");

@@ -104,7 +104,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void E1_senha_errada_recusada_e_certa_lista_a_pasta_do_dispositivo()
+        public void Senha_errada_recusada_e_certa_lista_a_pasta_do_dispositivo()
         {
             using IDisposable contexto = StandIn.ContextoDosForms();
             Assert.Equal("1", StandIn.Campo<Label>(f.Principal, "lblNumeroExplorerRemoto").Text);
@@ -130,7 +130,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void E2_entra_na_pasta_sobe_e_ordena()
+        public void Entra_na_pasta_sobe_e_ordena()
         {
             using IDisposable contexto = StandIn.ContextoDosForms();
             DataGridView grid = StandIn.Campo<DataGridView>(f.Explorer, "gridExplorerRemotoItens");
@@ -160,7 +160,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void E3_arvore_local_nova_pasta_e_renomear()
+        public void Arvore_local_nova_pasta_e_renomear()
         {
             using IDisposable contexto = StandIn.ContextoDosForms();
             TreeNode destino = f.SelecionarLocal(Path.Combine(f.Local, "destino"));
@@ -190,7 +190,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void E4_envia_pasta_com_arquivos_e_subpasta_vazia()
+        public void Envia_pasta_com_arquivos_e_subpasta_vazia()
         {
             using IDisposable contexto = StandIn.ContextoDosForms();
             f.SelecionarLocal(Path.Combine(f.Local, "projeto"));
@@ -209,7 +209,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void E5_baixa_arquivo_de_varios_mb_identico()
+        public void Baixa_arquivo_de_varios_mb_identico()
         {
             using IDisposable contexto = StandIn.ContextoDosForms();
             f.SelecionarLocal(Path.Combine(f.Local, "destino"));
@@ -243,7 +243,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void E6_cria_renomeia_e_exclui_no_dispositivo()
+        public void Cria_renomeia_e_exclui_no_dispositivo()
         {
             using IDisposable contexto = StandIn.ContextoDosForms();
             DataGridView grid = StandIn.Campo<DataGridView>(f.Explorer, "gridExplorerRemotoItens");
@@ -272,7 +272,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void E7_lixeira_restaura_e_esvazia()
+        public void Lixeira_restaura_e_esvazia()
         {
             using IDisposable contexto = StandIn.ContextoDosForms();
             File.WriteAllText(Path.Combine(f.Disco, "Documentos", "apagar.txt"), "x");
@@ -307,7 +307,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void E8_cancelar_para_o_download()
+        public void Cancelar_para_o_download()
         {
             using IDisposable contexto = StandIn.ContextoDosForms();
             string pasta = Path.Combine(f.Disco, "lote");

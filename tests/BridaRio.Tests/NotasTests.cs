@@ -52,7 +52,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void P7_notas_de_dois_dispositivos_sobrevivem_ao_reinicio_do_programa_e_do_servidor()
+        public void Notas_de_dois_dispositivos_sobrevivem_ao_reinicio_do_programa_e_do_servidor()
         {
             string nota;
             using (frmPrincipal form = Abrir())
@@ -82,7 +82,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void P7_os_widgets_contam_filtram_recolhem_fecham_e_a_nota_vazia_sai_da_lista()
+        public void Os_widgets_contam_filtram_recolhem_fecham_e_a_nota_vazia_sai_da_lista()
         {
             using (frmPrincipal form = Abrir())
             {
@@ -121,7 +121,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void P7_a_data_do_botao_depois_de_uma_palavra_e_a_data_do_lembrete()
+        public void A_data_do_botao_depois_de_uma_palavra_e_a_data_do_lembrete()
         {
             using (frmPrincipal form = Abrir())
             {
@@ -137,7 +137,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void P7_o_lembrete_vencido_e_avisado_uma_vez()
+        public void O_lembrete_vencido_e_avisado_uma_vez()
         {
             using (frmPrincipal form = Abrir())
             {

@@ -10,7 +10,7 @@ namespace BridaRio.Tests
     public class SessaoTests
     {
         [Fact]
-        public void P1_abre_a_sessao_lista_os_dispositivos_e_segue_o_servidor()
+        public void Abre_a_sessao_lista_os_dispositivos_e_segue_o_servidor()
         {
             using (StandIn.ContextoDosForms())
             using (StandIn standIn = new StandIn())

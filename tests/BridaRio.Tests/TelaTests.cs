@@ -113,7 +113,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void V1_senha_errada_e_recusada_a_certa_mostra_a_tela_e_confiar_dispensa_a_senha()
+        public void Senha_errada_e_recusada_a_certa_mostra_a_tela_e_confiar_dispensa_a_senha()
         {
             FrmViewScreen tela = Abrir(101);
             Assert.True(StandIn.Campo<Panel>(tela, "panCredencial").Visible);
@@ -135,7 +135,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void V2_monitor_resolucao_cinza_sincronismo_e_tela_cheia_mudam_a_imagem()
+        public void Monitor_resolucao_cinza_sincronismo_e_tela_cheia_mudam_a_imagem()
         {
             FrmViewScreen tela = AbrirConectada(102, "rec-2026");
             PictureBox pb = StandIn.Campo<PictureBox>(tela, "pictureBoxScreen");
@@ -164,7 +164,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void V3_clique_e_tecla_chegam_ao_dispositivo_e_aparecem_no_quadro_seguinte()
+        public void Clique_e_tecla_chegam_ao_dispositivo_e_aparecem_no_quadro_seguinte()
         {
             FrmViewScreen tela = AbrirConectada(101, "cx1-2026");
             PictureBox pb = StandIn.Campo<PictureBox>(tela, "pictureBoxScreen");
@@ -188,7 +188,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void V4_chat_ferramentas_e_segundo_tecnico_que_assume_o_dispositivo()
+        public void Chat_ferramentas_e_segundo_tecnico_que_assume_o_dispositivo()
         {
             FrmViewScreen primeira = AbrirConectada(101, "cx1-2026");
             TextBox chat = StandIn.Campo<TextBox>(primeira, "txbChatMsg");
@@ -211,7 +211,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void P5_acesso_remoto_monitor_e_reinicio_do_dispositivo()
+        public void Acesso_remoto_monitor_e_reinicio_do_dispositivo()
         {
             using (frmPrincipal form = new frmPrincipal())
             {
@@ -242,7 +242,7 @@ namespace BridaRio.Tests
         }
 
         [Fact]
-        public void P6_telas_abertas_contadas_organizadas_trazidas_e_fechadas()
+        public void Telas_abertas_contadas_organizadas_trazidas_e_fechadas()
         {
             using (frmPrincipal form = new frmPrincipal())
             {
