@@ -62,10 +62,6 @@ namespace BridaRio
         private string pathDestinoProgress;
         private string statusCopy;
 
-        // The code reads these two under the names below; in the designer they are the progress panel's bar and title.
-        private ProgressBar pbCopyProgressImageGeral { get { return progressBarCopy; } }
-        private Label lbRemotoTopCopy { get { return lblProgressTitleTop; } }
-
         public FrmExplorerVirtual(CadUsuario cadUsuario, CadConsultor cadConsultor)
         {
             InitializeComponent();

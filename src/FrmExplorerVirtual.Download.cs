@@ -287,8 +287,8 @@ namespace BridaRio
                                                     {
                                                         this.statusCopy = statusCopy;
                                                         this.titleTopText = titleTop;
-                                                        this.pbCopyProgressImageGeral.Value = percentual;
-                                                        this.lbRemotoTopCopy.Text = this.titleTopText;
+                                                        this.progressBarCopy.Value = percentual;
+                                                        this.lblProgressTitleTop.Text = this.titleTopText;
                                                     }));
                                                 }
 
