@@ -54,8 +54,6 @@ namespace BridaRio
 
                             // The speed is computed from this start time; replacing it restarts
                             // the rate calculation at zero elapsed time.
-                            this.downlaodStartTimeTaxa = new DateTime();
-
                             this.downlaodStartTimeTaxa = DateTime.Now;
 
                             this.downloadListaArquivosRecebidos = new List<string>();
@@ -80,8 +78,6 @@ namespace BridaRio
                                     downloadQuantidadeItensRecebidos = 0;
                                     downloadQuantidadeArquivosRecebidos = 0;
                                     downloadTotalBytesReadGlobal = 0;
-
-                                    this.downlaodStartTimeTaxa = new DateTime();
 
                                     this.downlaodStartTimeTaxa = DateTime.Now;
 
@@ -181,7 +177,7 @@ namespace BridaRio
                                             // The running total grows on every accepted chunk; a
                                             // resent packet that reaches this point is counted
                                             // again and can push the percentage above 100.
-                                            this.downloadTotalBytesReadGlobal += (long)dadosArquivoTransferExplorer.bytesRead;
+                                            this.downloadTotalBytesReadGlobal += dadosArquivoTransferExplorer.bytesRead;
                                         }
                                         // The pending-chunk map is shared between calls that can
                                         // overlap after an await, so filling and flushing it
@@ -228,9 +224,8 @@ namespace BridaRio
                                                     this.downloadCadArquivoReceiveSelectec.listaPacotesRecebidosObjeto.Clear();
                                                     GC.Collect();
                                                 }
-                                                catch (Exception exc)
+                                                catch (Exception ex)
                                                 {
-                                                    Exception ex = exc;
                                                     Console.WriteLine("FrmOneTransfer DonwloadReceivedFileTransferDoManager ReconstruirArquivo Erro gravando pacote: " + ex.StackTrace);
                                                 }
                                             }
@@ -295,9 +290,8 @@ namespace BridaRio
                                             }
 
                                         }
-                                        catch (Exception exc)
+                                        catch (Exception ex)
                                         {
-                                            Exception ex = exc;
                                             Console.WriteLine("FrmExplorerVirtual DonwloadReceivedFileTransferDoManager SendFileStatusExplorerVirtualParaManager Erro: " + ex.StackTrace);
                                         }
 
@@ -475,9 +469,8 @@ namespace BridaRio
                                 this.pathDownload = this.pathDiretorioGravarLocal;
                             }));
                         }
-                        catch (Exception exc)
+                        catch (Exception ex)
                         {
-                            Exception ex = exc;
                             Console.WriteLine("FrmExplorerVirtual DonwloadReceivedFileTransferDoManager finalizoutransferencia Erro: " + ex.Message + " trace: " + ex.StackTrace + Environment.NewLine);
                         }
 
@@ -503,9 +496,8 @@ namespace BridaRio
 
                 }
             }
-            catch (Exception exc)
+            catch (Exception ex)
             {
-                Exception ex = exc;
                 Console.WriteLine("FrmExplorerVirtual DonwloadReceivedFileTransferDoManager Geral Erro: " + ex.Message + " trace " + ex.StackTrace);
             }
         }
@@ -842,9 +834,8 @@ namespace BridaRio
                 }
 
             }
-            catch (Exception exc)
+            catch (Exception ex)
             {
-                Exception ex = exc;
                 Console.WriteLine("TreeViewLocal_KeyDown erro: " + ex.Message + " trace: " + ex.StackTrace);
             }
         }

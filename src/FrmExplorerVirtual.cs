@@ -123,9 +123,8 @@ namespace BridaRio
                             // Only paths of 260 characters or fewer that still exist are kept.
                             // Longer subfolder paths are silently left out of the empty-folder
                             // scan.
-                            foreach (string diretorio in System.Linq.Enumerable.Where(
-                                System.IO.Directory.EnumerateDirectories(item, "*", System.IO.SearchOption.AllDirectories),
-                                dir => dir.Length <= 260 && Directory.Exists(dir)))
+                            foreach (string diretorio in Directory.EnumerateDirectories(item, "*", SearchOption.AllDirectories)
+                                .Where(dir => dir.Length <= 260 && Directory.Exists(dir)))
                             {
                                 if (copiaUploadCancelada)
                                     return null;
@@ -136,7 +135,7 @@ namespace BridaRio
                                     // subfolders. A folder that contains only empty subfolders is
                                     // not added, because those deeper subfolders are added
                                     // themselves.
-                                    if (!System.IO.Directory.EnumerateFileSystemEntries(diretorio).Any())
+                                    if (!Directory.EnumerateFileSystemEntries(diretorio).Any())
                                     {
                                         lstDiretoriosVazios.Add(diretorio);
                                     }
@@ -223,7 +222,7 @@ namespace BridaRio
                                     {
                                         try
                                         {
-                                            string statusCopyOut = string.Format("Pastas {0} de {1}", contaDiretoriosVazios, lstDiretoriosVazios.Count());
+                                            string statusCopyOut = string.Format("Pastas {0} de {1}", contaDiretoriosVazios, lstDiretoriosVazios.Count);
                                             this.BeginInvoke((MethodInvoker)delegate {
                                                 lblProgressTitleTop.Text = "Calculando pastas vazias...";
                                                 lblProgressNome.Text = informativo_diretorio_struct_pastavazia.Name;
@@ -244,14 +243,14 @@ namespace BridaRio
                             }
 
                             /* lista os aquivos do diretorio pai*/
-                            string[] files = System.IO.Directory.GetFiles(item, "*", System.IO.SearchOption.AllDirectories);
+                            string[] files = Directory.GetFiles(item, "*", SearchOption.AllDirectories);
                             // Every file entry records the total file count under the dropped
                             // folder, including long paths that are not added, as its list length.
-                            int quantDoDir = (int)files.Count();
-                            int contauploadall100catch = 0;
+                            int quantDoDir = files.Length;
+                            int contaArquivos = 0;
                             foreach (string file in files)
                             {
-                                contauploadall100catch++;
+                                contaArquivos++;
                                 if (copiaUploadCancelada)
                                     return null;
                                 try
@@ -283,7 +282,7 @@ namespace BridaRio
                                             pathRelativoUpload2 = Path.Combine(pathDestinoCompletoHost, pathDestinoCliente);
                                         }
 
-                                        DadosArquivoTransferExplorer Dados_Arquivo_Origem_ClipBoard_Diretorio_Vazio = new DadosArquivoTransferExplorer()
+                                        DadosArquivoTransferExplorer Dados_Arquivo_Origem_ClipBoard_Arquivo = new DadosArquivoTransferExplorer()
                                         {
                                             id = 0,
                                             nomeItem = filetransfer.Name,
@@ -304,12 +303,12 @@ namespace BridaRio
                                                 nomeUserManager = cadUsuarioManagerLocalNome
                                             }
                                         };
-                                        retorno.Add(Dados_Arquivo_Origem_ClipBoard_Diretorio_Vazio);
-                                        if (contauploadall100catch % 10 == 0)
+                                        retorno.Add(Dados_Arquivo_Origem_ClipBoard_Arquivo);
+                                        if (contaArquivos % 10 == 0)
                                         {
                                             try
                                             {
-                                                string statusCopyOut = string.Format("Item {0} de {1}", contauploadall100catch, (int)files.Count());
+                                                string statusCopyOut = string.Format("Item {0} de {1}", contaArquivos, files.Length);
                                                 this.BeginInvoke((MethodInvoker)delegate {
                                                     lblProgressTitleTop.Text = "Calculando itens...";
                                                     lblProgressNome.Text = filetransfer.Name;

@@ -96,7 +96,7 @@ namespace BridaRio
                                 btnMonitor1.FlatAppearance.BorderSize = 0;
                                 if (m.principal)
                                 {
-                                    btnMonitor1.FlatAppearance.BorderColor = System.Drawing.Color.SeaGreen;
+                                    btnMonitor1.FlatAppearance.BorderColor = Color.SeaGreen;
                                     btnMonitor1.FlatAppearance.BorderSize = 1;
                                     btnMonitor1.Image = Properties.Resources.monitor1_on;
                                     this.monitorSelect = 0;
@@ -118,7 +118,7 @@ namespace BridaRio
                                 btnMonitor2.FlatAppearance.BorderSize = 0;
                                 if (m.principal)
                                 {
-                                    btnMonitor2.FlatAppearance.BorderColor = System.Drawing.Color.SeaGreen;
+                                    btnMonitor2.FlatAppearance.BorderColor = Color.SeaGreen;
                                     btnMonitor2.FlatAppearance.BorderSize = 1;
                                     btnMonitor2.Image = Properties.Resources.monitor2_on;
                                     this.monitorSelect = 1;
@@ -139,7 +139,7 @@ namespace BridaRio
                                 btnMonitor3.FlatAppearance.BorderSize = 0;
                                 if (m.principal)
                                 {
-                                    btnMonitor3.FlatAppearance.BorderColor = System.Drawing.Color.SeaGreen;
+                                    btnMonitor3.FlatAppearance.BorderColor = Color.SeaGreen;
                                     btnMonitor3.FlatAppearance.BorderSize = 1;
                                     btnMonitor3.Image = Properties.Resources.monitor3_on;
                                     this.monitorSelect = 2;
@@ -160,7 +160,7 @@ namespace BridaRio
                                 btnMonitor4.FlatAppearance.BorderSize = 0;
                                 if (m.principal)
                                 {
-                                    btnMonitor4.FlatAppearance.BorderColor = System.Drawing.Color.SeaGreen;
+                                    btnMonitor4.FlatAppearance.BorderColor = Color.SeaGreen;
                                     btnMonitor4.FlatAppearance.BorderSize = 1;
                                     btnMonitor4.Image = Properties.Resources.monitor4_on;
                                     this.monitorSelect = 3;
@@ -372,61 +372,34 @@ namespace BridaRio
             Image cropRecebido = null;
             try
             {
+                byte[] imageBytes = dataSocketTela.ImageByte;
+                // The stream is decoded on the thread pool and is not disposed: the image
+                // reads from it for as long as it lives.
+                MemoryStream ms = new MemoryStream(imageBytes);
                 try
                 {
-                    byte[] imageBytes = dataSocketTela.ImageByte;
-                    // The stream is decoded on the thread pool and is not disposed: the image
-                    // reads from it for as long as it lives.
-                    MemoryStream ms = new MemoryStream(imageBytes);
-                    try
+                    imageCrop = cropRecebido = await Task.Run(() => Image.FromStream(ms, false));
+                }
+                catch (Exception e)
+                {
+                    Console.WriteLine("ViewScreem ReceiveScreen CROP SYNC Carregando Imagem Ms Erro: " + e.Message + " trace: " + e.StackTrace);
+                    imageCrop = null;
+                }
+                if (pictureBoxScreen != null && pictureBoxScreen.IsHandleCreated)
+                {
+                    if (imageCrop != null)
                     {
-                        imageCrop = cropRecebido = await Task.Run(() => Image.FromStream(ms, false));
-                    }
-                    catch (Exception e)
-                    {
-                        Console.WriteLine("ViewScreem ReceiveScreen CROP SYNC Carregando Imagem Ms Erro: " + e.Message + " trace: " + e.StackTrace);
-                        imageCrop = null;
-                    }
-                    if (pictureBoxScreen != null && pictureBoxScreen.IsHandleCreated)
-                    {
-                        if (imageCrop != null)
+                        if (pictureBoxScreen.InvokeRequired)
                         {
-                            if (pictureBoxScreen.InvokeRequired)
+                            // Invoke is used rather than BeginInvoke because
+                            // updateImageSucesso is read in the finally block right after this
+                            // returns.
+                            pictureBoxScreen.Invoke(new MethodInvoker(() =>
                             {
-                                // Invoke is used rather than BeginInvoke because
-                                // updateImageSucesso is read in the finally block right after this
-                                // returns.
-                                pictureBoxScreen.Invoke(new MethodInvoker(() =>
-                                {
-                                    // The first crop frame that finds gr empty creates the
-                                    // Graphics object and draws through it (or only makes a blank
-                                    // bitmap). A crop counts as success only once drawn, so no
-                                    // resend is requested.
-                                    if (gr != null)
-                                    {
-                                        gr.DrawImageUnscaled(imageCrop, dataSocketTela.cropX, dataSocketTela.cropY);
-                                        updateImageSucesso = true;
-                                    }
-                                    else
-                                    {
-                                        if (pictureBoxScreen.Image != null)
-                                        {
-                                            gr = Graphics.FromImage(pictureBoxScreen.Image);
-                                            gr.DrawImageUnscaled(imageCrop, dataSocketTela.cropX, dataSocketTela.cropY);
-                                            updateImageSucesso = true;
-                                        }
-                                        else
-                                        {
-                                            // A blank bitmap the size of the control is created,
-                                            // but updateImageSucesso stays false. The finally
-                                            // block then asks the remote side for a new frame.
-                                            pictureBoxScreen.Image = new Bitmap(pictureBoxScreen.Width, pictureBoxScreen.Height);
-                                        }
-                                    }
-                                }));
-                            }
-                            else
-                            {
+                                // The first crop frame that finds gr empty creates the
+                                // Graphics object and draws through it (or only makes a blank
+                                // bitmap). A crop counts as success only once drawn, so no
+                                // resend is requested.
                                 if (gr != null)
                                 {
                                     gr.DrawImageUnscaled(imageCrop, dataSocketTela.cropX, dataSocketTela.cropY);
@@ -442,168 +415,185 @@ namespace BridaRio
                                     }
                                     else
                                     {
+                                        // A blank bitmap the size of the control is created,
+                                        // but updateImageSucesso stays false. The finally
+                                        // block then asks the remote side for a new frame.
                                         pictureBoxScreen.Image = new Bitmap(pictureBoxScreen.Width, pictureBoxScreen.Height);
                                     }
                                 }
-                            }
+                            }));
                         }
                         else
                         {
-                            Console.WriteLine("ViewScreem ReceiveScreen CROP SYNC UpdatePictureBox image == null");
-                            btnStatusReceive.BeginInvoke(new MethodInvoker(() => btnStatusReceive.BackColor = Color.Orange));
-                            // If a crop fails to decode, GerarNovaImagem(1) runs, and then the
-                            // finally block also sends a new request, because success was never
-                            // set.
-                            GerarNovaImagem(1);
+                            if (gr != null)
+                            {
+                                gr.DrawImageUnscaled(imageCrop, dataSocketTela.cropX, dataSocketTela.cropY);
+                                updateImageSucesso = true;
+                            }
+                            else
+                            {
+                                if (pictureBoxScreen.Image != null)
+                                {
+                                    gr = Graphics.FromImage(pictureBoxScreen.Image);
+                                    gr.DrawImageUnscaled(imageCrop, dataSocketTela.cropX, dataSocketTela.cropY);
+                                    updateImageSucesso = true;
+                                }
+                                else
+                                {
+                                    pictureBoxScreen.Image = new Bitmap(pictureBoxScreen.Width, pictureBoxScreen.Height);
+                                }
+                            }
                         }
                     }
                     else
                     {
-                        Console.WriteLine("ViewScreem ReceiveScreen CROP SYNC UpdatePictureBox pictureBoxScreen == null");
-                        btnStatusReceive.BeginInvoke(new MethodInvoker(() => btnStatusReceive.BackColor = Color.Red));
+                        Console.WriteLine("ViewScreem ReceiveScreen CROP SYNC UpdatePictureBox image == null");
+                        btnStatusReceive.BeginInvoke(new MethodInvoker(() => btnStatusReceive.BackColor = Color.Orange));
+                        // If a crop fails to decode, GerarNovaImagem(1) runs, and then the
+                        // finally block also sends a new request, because success was never
+                        // set.
+                        GerarNovaImagem(1);
                     }
                 }
-                catch (Exception e)
+                else
                 {
-                    Console.WriteLine("ViewScreem ReceiveScreen CROP SYNC Erro: " + e.Message + " trace: " + e.StackTrace);
+                    Console.WriteLine("ViewScreem ReceiveScreen CROP SYNC UpdatePictureBox pictureBoxScreen == null");
                     btnStatusReceive.BeginInvoke(new MethodInvoker(() => btnStatusReceive.BackColor = Color.Red));
-                    updateImageSucesso = false;
-                }
-                finally
-                {
-                    // Any crop that was not drawn ends with a request for a fresh full image, so
-                    // the partial state never drifts too far from the remote screen. The crop this
-                    // call decoded, drawn or not, is released. The light is set on the UI thread:
-                    // after the await this runs on a worker thread.
-                    cropRecebido?.Dispose();
-                    if (!updateImageSucesso)
-                    {
-                        SendNovoPedidoRemoto(null);
-                        Console.WriteLine("ViewScreem ReceiveScreen CROP SYNC UpdatePictureBox updateImageSucesso: " + updateImageSucesso);
-                    }
-                    else {
-                        btnStatusReceive.BeginInvoke(new MethodInvoker(() => btnStatusReceive.BackColor = Color.Yellow));
-                    }
                 }
             }
-            finally { }
+            catch (Exception e)
+            {
+                Console.WriteLine("ViewScreem ReceiveScreen CROP SYNC Erro: " + e.Message + " trace: " + e.StackTrace);
+                btnStatusReceive.BeginInvoke(new MethodInvoker(() => btnStatusReceive.BackColor = Color.Red));
+                updateImageSucesso = false;
+            }
+            finally
+            {
+                // Any crop that was not drawn ends with a request for a fresh full image, so
+                // the partial state never drifts too far from the remote screen. The crop this
+                // call decoded, drawn or not, is released. The light is set on the UI thread:
+                // after the await this runs on a worker thread.
+                cropRecebido?.Dispose();
+                if (!updateImageSucesso)
+                {
+                    SendNovoPedidoRemoto(null);
+                    Console.WriteLine("ViewScreem ReceiveScreen CROP SYNC UpdatePictureBox updateImageSucesso: " + updateImageSucesso);
+                }
+                else {
+                    btnStatusReceive.BeginInvoke(new MethodInvoker(() => btnStatusReceive.BackColor = Color.Yellow));
+                }
+            }
         }
         private async Task ProcessNormalImageAsync(ClassResolucao dataSocketTela) {           
             try
             {
+                byte[] imageBytes = dataSocketTela.ImageByte;                                        
+                // The stream is not disposed: the image on display reads from it for as long
+                // as it lives.
+                MemoryStream ms = new MemoryStream(imageBytes);
                 try
                 {
-                    byte[] imageBytes = dataSocketTela.ImageByte;                                        
-                    // The stream is not disposed: the image on display reads from it for as long
-                    // as it lives.
-                    MemoryStream ms = new MemoryStream(imageBytes);
-                    try
-                    {
-                        imageNova = await Task.Run(() => Image.FromStream(ms, false));
-                    }
-                    catch (Exception e)
-                    {
-                        Console.WriteLine("ViewScreem ReceiveScreen NORMAL SYNC Carregando Imagem Ms Erro: " + e.Message + " trace: " + e.StackTrace);
-                        imageNova = null;
-                    }
-                    // Images of 100 px or less in either dimension are treated as unusable, the
-                    // same limit that ReceiveScreen uses for its first-image flags.
-                    if (imageNova != null && imageNova.Width > 100 && imageNova.Height > 100)
-                    {
-                        // The image is assigned and gr is made from it in one call on the UI
-                        // thread: made on this thread, gr could be made while the UI thread paints
-                        // the same bitmap (GDI+ objects are not thread safe), and the crops drawn
-                        // through it then never showed. Later crop frames draw straight onto the
-                        // bitmap that is on display.
-                        pictureBoxScreen.Invoke(new MethodInvoker(() =>
-                        {
-                            Image imageAnterior = pictureBoxScreen.Image;
-                            pictureBoxScreen.Image = imageNova;
-                            // The frame it replaces and its Graphics are released; the placeholder
-                            // stays for the next connection.
-                            if (imageAnterior != null && imageAnterior != imageDefault && imageAnterior != imageNova)
-                                imageAnterior.Dispose();
-                            gr?.Dispose();
-
-                            if (pictureBoxScreen.Image != null) {
-                                // A new Graphics object is made for every full frame, so crops always
-                                // target the newest image.
-                                gr = Graphics.FromImage(pictureBoxScreen.Image);
-                            }
-                            else
-                            {
-                                pictureBoxScreen.Image = new Bitmap(pictureBoxScreen.Width, pictureBoxScreen.Height);
-                                gr = Graphics.FromImage(pictureBoxScreen.Image);
-                            }
-                        }));
-                        // Only a frame now on display turns the light green; a failed one leaves the catch's Red.
-                        btnStatusReceive.BeginInvoke(new MethodInvoker(() => btnStatusReceive.BackColor = Color.LimeGreen));
-
-                        try
-                        {
-                            if (cadUsuarioSelectGridSelect.dados != null && dataSocketTela.crop == false)
-                            {
-                                // The stored bounds only follow the frame after the user switches
-                                // monitor, once a frame arrives whose cropX matches the chosen
-                                // monitor's boundX. Value 99 stands for the all-monitors view and
-                                // takes the first frame that comes.
-                                if (monitorSelect != monitorSelectAnterior)
-                                {
-                                    if (monitorSelect != 99 && dataSocketTela != null && cadUsuarioSelectGridSelect.listaMonitores != null && cadUsuarioSelectGridSelect.listaMonitores[monitorSelect] != null && dataSocketTela.cropX == cadUsuarioSelectGridSelect.listaMonitores[monitorSelect].boundX)
-                                    {
-                                        monitorSelectAnterior = monitorSelect;
-                                        if (cadUsuarioSelectGridSelect != null && cadUsuarioSelectGridSelect.listaMonitores != null && cadUsuarioSelectGridSelect.listaMonitores.Count > 0)
-                                        {
-                                            cadUsuarioSelectGridSelect.boundScreenWidth = dataSocketTela.boundScreenWidth;
-                                            cadUsuarioSelectGridSelect.boundScreenHeight = dataSocketTela.boundScreenHeight;
-                                        }
-                                    }
-                                    else if (monitorSelect == 99 && dataSocketTela != null)
-                                    {
-                                        monitorSelectAnterior = monitorSelect;
-                                        if (cadUsuarioSelectGridSelect != null && cadUsuarioSelectGridSelect.listaMonitores != null && cadUsuarioSelectGridSelect.listaMonitores.Count > 0)
-                                        {
-                                            cadUsuarioSelectGridSelect.boundScreenWidth = dataSocketTela.boundScreenWidth;
-                                            cadUsuarioSelectGridSelect.boundScreenHeight = dataSocketTela.boundScreenHeight;
-                                        }
-                                    }
-                                }
-                                // The last full frame is kept in dados, together with its crop and
-                                // bounds data. ReceiveScreen compares those bounds with the next
-                                // frame to decide whether to re-layout.
-                                cadUsuarioSelectGridSelect.dados.image = dataSocketTela.ImageByte;
-                                cadUsuarioSelectGridSelect.dados.crop = dataSocketTela.crop;
-                                cadUsuarioSelectGridSelect.dados.cropX = dataSocketTela.cropX;
-                                cadUsuarioSelectGridSelect.dados.cropY = dataSocketTela.cropY;
-                                cadUsuarioSelectGridSelect.dados.boundScreenWidth = dataSocketTela.boundScreenWidth;
-                                cadUsuarioSelectGridSelect.dados.boundScreenHeight = dataSocketTela.boundScreenHeight;
-
-                            }
-
-                        }
-                        catch (Exception e)
-                        {
-                            Console.WriteLine("ViewScreem Paint ReceiveScreen AjusteRatioImage nao CROP SYNC cod003 Erro: " + e.Message);
-                        }
-                    }
-                    else
-                    {
-                        GerarNovaImagem(1);
-                        Console.WriteLine("ViewScreem Paint ReceiveScreen nao CROP SYNC imageNova == null");
-                    }
+                    imageNova = await Task.Run(() => Image.FromStream(ms, false));
                 }
                 catch (Exception e)
                 {
-                    Console.WriteLine("ViewScreem Paint ReceiveScreen nao CROP SYNC cod002 Erro: " + e.Message);
-                    btnStatusReceive.BeginInvoke(new MethodInvoker(() => btnStatusReceive.BackColor = Color.Red));
+                    Console.WriteLine("ViewScreem ReceiveScreen NORMAL SYNC Carregando Imagem Ms Erro: " + e.Message + " trace: " + e.StackTrace);
+                    imageNova = null;
                 }
-                finally
+                // Images of 100 px or less in either dimension are treated as unusable, the
+                // same limit that ReceiveScreen uses for its first-image flags.
+                if (imageNova != null && imageNova.Width > 100 && imageNova.Height > 100)
                 {
-                    Console.WriteLine("ViewScreem Paint ReceiveScreen SYNC NORMAL SEM CROP --- : " + dataSocketTela.crop + " len:" + dataSocketTela.ImageByte.Length + " boundScreenWidth: "+ cadUsuarioSelectGridSelect.dados?.boundScreenWidth);
+                    // The image is assigned and gr is made from it in one call on the UI
+                    // thread: made on this thread, gr could be made while the UI thread paints
+                    // the same bitmap (GDI+ objects are not thread safe), and the crops drawn
+                    // through it then never showed. Later crop frames draw straight onto the
+                    // bitmap that is on display.
+                    pictureBoxScreen.Invoke(new MethodInvoker(() =>
+                    {
+                        Image imageAnterior = pictureBoxScreen.Image;
+                        pictureBoxScreen.Image = imageNova;
+                        // The frame it replaces and its Graphics are released; the placeholder
+                        // stays for the next connection.
+                        if (imageAnterior != null && imageAnterior != imageDefault && imageAnterior != imageNova)
+                            imageAnterior.Dispose();
+                        gr?.Dispose();
+
+                        if (pictureBoxScreen.Image != null) {
+                            // A new Graphics object is made for every full frame, so crops always
+                            // target the newest image.
+                            gr = Graphics.FromImage(pictureBoxScreen.Image);
+                        }
+                        else
+                        {
+                            pictureBoxScreen.Image = new Bitmap(pictureBoxScreen.Width, pictureBoxScreen.Height);
+                            gr = Graphics.FromImage(pictureBoxScreen.Image);
+                        }
+                    }));
+                    // Only a frame now on display turns the light green; a failed one leaves the catch's Red.
+                    btnStatusReceive.BeginInvoke(new MethodInvoker(() => btnStatusReceive.BackColor = Color.LimeGreen));
+
+                    try
+                    {
+                        if (cadUsuarioSelectGridSelect.dados != null && dataSocketTela.crop == false)
+                        {
+                            // The stored bounds only follow the frame after the user switches
+                            // monitor, once a frame arrives whose cropX matches the chosen
+                            // monitor's boundX. Value 99 stands for the all-monitors view and
+                            // takes the first frame that comes.
+                            if (monitorSelect != monitorSelectAnterior)
+                            {
+                                if (monitorSelect != 99 && dataSocketTela != null && cadUsuarioSelectGridSelect.listaMonitores != null && cadUsuarioSelectGridSelect.listaMonitores[monitorSelect] != null && dataSocketTela.cropX == cadUsuarioSelectGridSelect.listaMonitores[monitorSelect].boundX)
+                                {
+                                    monitorSelectAnterior = monitorSelect;
+                                    if (cadUsuarioSelectGridSelect != null && cadUsuarioSelectGridSelect.listaMonitores != null && cadUsuarioSelectGridSelect.listaMonitores.Count > 0)
+                                    {
+                                        cadUsuarioSelectGridSelect.boundScreenWidth = dataSocketTela.boundScreenWidth;
+                                        cadUsuarioSelectGridSelect.boundScreenHeight = dataSocketTela.boundScreenHeight;
+                                    }
+                                }
+                                else if (monitorSelect == 99 && dataSocketTela != null)
+                                {
+                                    monitorSelectAnterior = monitorSelect;
+                                    if (cadUsuarioSelectGridSelect != null && cadUsuarioSelectGridSelect.listaMonitores != null && cadUsuarioSelectGridSelect.listaMonitores.Count > 0)
+                                    {
+                                        cadUsuarioSelectGridSelect.boundScreenWidth = dataSocketTela.boundScreenWidth;
+                                        cadUsuarioSelectGridSelect.boundScreenHeight = dataSocketTela.boundScreenHeight;
+                                    }
+                                }
+                            }
+                            // The last full frame is kept in dados, together with its crop and
+                            // bounds data. ReceiveScreen compares those bounds with the next
+                            // frame to decide whether to re-layout.
+                            cadUsuarioSelectGridSelect.dados.image = dataSocketTela.ImageByte;
+                            cadUsuarioSelectGridSelect.dados.crop = dataSocketTela.crop;
+                            cadUsuarioSelectGridSelect.dados.cropX = dataSocketTela.cropX;
+                            cadUsuarioSelectGridSelect.dados.cropY = dataSocketTela.cropY;
+                            cadUsuarioSelectGridSelect.dados.boundScreenWidth = dataSocketTela.boundScreenWidth;
+                            cadUsuarioSelectGridSelect.dados.boundScreenHeight = dataSocketTela.boundScreenHeight;
+
+                        }
+
+                    }
+                    catch (Exception e)
+                    {
+                        Console.WriteLine("ViewScreem Paint ReceiveScreen AjusteRatioImage nao CROP SYNC cod003 Erro: " + e.Message);
+                    }
                 }
+                else
+                {
+                    GerarNovaImagem(1);
+                    Console.WriteLine("ViewScreem Paint ReceiveScreen nao CROP SYNC imageNova == null");
+                }
+            }
+            catch (Exception e)
+            {
+                Console.WriteLine("ViewScreem Paint ReceiveScreen nao CROP SYNC cod002 Erro: " + e.Message);
+                btnStatusReceive.BeginInvoke(new MethodInvoker(() => btnStatusReceive.BackColor = Color.Red));
             }
             finally
             {
+                Console.WriteLine("ViewScreem Paint ReceiveScreen SYNC NORMAL SEM CROP --- : " + dataSocketTela.crop + " len:" + dataSocketTela.ImageByte.Length + " boundScreenWidth: "+ cadUsuarioSelectGridSelect.dados?.boundScreenWidth);
             }
         }
 
@@ -672,7 +662,7 @@ namespace BridaRio
                         {
                             if (textImageByte != null)
                             {
-                                string text = MiviTroServices.UtilDiversos.convertByteToString(textImageByte);
+                                string text = UtilDiversos.convertByteToString(textImageByte);
                                 if (text != null)
                                 {
                                     // Clipboard access needs an STA thread: the update runs on the
@@ -683,11 +673,11 @@ namespace BridaRio
                                     {
                                         try
                                         {
-                                            string cBoard = System.Windows.Forms.Clipboard.GetText();
+                                            string cBoard = Clipboard.GetText();
                                             // The text is only written when it differs from the
                                             // local clipboard, so clipboard change events are not
                                             // triggered again for identical text.
-                                            if (cBoard != text) System.Windows.Forms.Clipboard.SetText(text);
+                                            if (cBoard != text) Clipboard.SetText(text);
                                             // The hash is only recorded once the clipboard call
                                             // succeeds. If it fails, the same content is tried
                                             // again when it next arrives.
@@ -705,13 +695,13 @@ namespace BridaRio
                         {
                             if (textImageByte != null)
                             {
-                                Image imageReceive = MiviTroServices.UtilDiversos.descompressByteToImage(textImageByte);
+                                Image imageReceive = UtilDiversos.descompressByteToImage(textImageByte);
 
                                 bool imagesDiferentes = true;
 
                                 // Images are compared twice: by MD5 of the bitmap here, and
                                 // against the local clipboard on the UI thread.
-                                string hashImageAtual = MiviTroServices.UtilDiversos.GetBitmapMD5(imageReceive);
+                                string hashImageAtual = UtilDiversos.GetBitmapMD5(imageReceive);
                                 if (!string.IsNullOrEmpty(hashImageAtual) && !string.IsNullOrEmpty(hashClipboardImageAnterior))
                                 {
                                     if (hashImageAtual == hashClipboardImageAnterior)
@@ -728,11 +718,11 @@ namespace BridaRio
                                         {
                                             if (imageReceive != null)
                                             {
-                                                Image cBoardImage = System.Windows.Forms.Clipboard.GetImage();
-                                                bool imagensIguais = MiviTroServices.UtilDiversos.CheckImageDiffer(cBoardImage, imageReceive);
+                                                Image cBoardImage = Clipboard.GetImage();
+                                                bool imagensIguais = UtilDiversos.CheckImageDiffer(cBoardImage, imageReceive);
                                                 // The clipboard image is only replaced when
                                                 // CheckImageDiffer returns true.
-                                                if (imagensIguais) System.Windows.Forms.Clipboard.SetImage(imageReceive);
+                                                if (imagensIguais) Clipboard.SetImage(imageReceive);
                                                 // Images update hashTextImageAnterior and not
                                                 // hashClipboardImageAnterior. The MD5 check above
                                                 // only applies when that other field has been set.

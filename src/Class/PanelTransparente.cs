@@ -9,10 +9,10 @@ namespace BridaRio.Class
         {
             get
             {
-                CreateParams params1 = base.CreateParams;
+                CreateParams parametros = base.CreateParams;
                 // Adds WS_EX_TRANSPARENT so sibling windows beneath paint first.
-                params1.ExStyle |= 0x20;
-                return params1;
+                parametros.ExStyle |= 0x20;
+                return parametros;
             }
         }
 
@@ -20,8 +20,8 @@ namespace BridaRio.Class
         {
             // Skips base.OnPaint, so Paint event handlers never run. The brush is released after
             // each paint.
-            using (SolidBrush brush = new SolidBrush(base.BackColor))
-                e.Graphics.FillRectangle(brush, base.ClientRectangle);
+            using (SolidBrush brush = new SolidBrush(BackColor))
+                e.Graphics.FillRectangle(brush, ClientRectangle);
         }
     }
 }
