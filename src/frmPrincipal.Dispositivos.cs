@@ -434,7 +434,7 @@ namespace BridaRio
             }
             else if (!dispositivo.online)
             {
-                e.CellStyle.ForeColor = System.Drawing.Color.Gray;
+                e.CellStyle.ForeColor = Color.Gray;
             }
         }
 
